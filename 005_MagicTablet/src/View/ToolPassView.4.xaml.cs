@@ -1,0 +1,177 @@
+using REDT.MK.Device;
+using System;
+using System.Linq;
+using System.Threading.Tasks;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+using MagicTablet.Controls;
+using System.Runtime.CompilerServices;
+using SkiaSharp;
+using REDT.MK.Ring.Data;
+using MagicTablet.Services;
+using MagicTablet.Data;
+using MagicTablet.Draw.Utill;
+using MagicTablet.ViewModel;
+using MagicTablet.View.Page.MenuView.OptionView;
+using MagicTablet.Draw.Rotary;
+using MagicTablet.Draw;
+using REDT.MK;
+using ToolPathLib.Plane;
+using ToolPathLib.Rotary;
+using MagicTablet.View.Page.EtcView;
+using ToolPathLib;
+using MagicTablet.View.Page.Components;
+using MagicTablet.Utill;
+using MK.Exceptions;
+using MK.Exceptions.Data;
+
+
+namespace MagicTablet.View
+{
+    public partial class ToolPassView : ContentPage
+    {
+        /// <summary>
+        /// Drops any existing connection before connecting again, so the connect call always starts
+        /// from a closed link; the beep is sent only if the new connection came up.
+        /// </summary>
+        private async Task afm()
+        {
+            if (DeviceControl.IsConnected)
+            {
+                await DeviceControl.DisConnectAsync();
+            }
+            await DeviceControl.ConnectAsync();
+            if (DeviceControl.IsConnected)
+            {
+                DeviceControl.Write(MachineCommand.Beep1);
+            }
+        }
+
+        /// <summary>
+        /// Builds the tool path for the current marking type and option settings. Photo marking
+        /// writes its data to the machine straight away; every other path is only stored in
+        /// _sendDataToolPath for sending later, and an option that matches no branch stores an
+        /// empty string.
+        /// </summary>
+        private async void MakeToolPathEvent(object sender, EventArgs e)
+        {
+            SKBitmap tmpBmp = ImageSave.ChangeImage(ToolPathSetBmp);
+            int speed = ToolPathPostReport.GetSpeed(EngavingOptionData.Speed);
+            float depth = ToolPathPostReport.GetDepth(EngavingOptionData.Depth);
+            float zAxis = ToolPathPostReport.GetzClear(EngavingOptionData.Clearance);
+            float interval = ToolPathPostReport.GetInterval(EngavingOptionData.Interval);
+            int measure = ToolPathPostReport.GetMeasureHeight(SurfaceData);
+            SKBitmap skBitmap = null;
+            string senddata = "";
+            // rotary_Marking
+
+            if (App.CreateMarkingType == 1 || App.CreateMarkingType == 2)
+            {
+                // Types 1 and 2 are the ring (rotary) markings; the work image is 50 pixels per
+                // lattice unit, so a 4 x 2 template gives 200 x 100 pixels.
+                SKBitmap resizeImage = await ImageConverter.ResizeImage((int)(50 * App.TempletLatticeWidth), (int)(50 * App.TempletLatticeHeight), tmpBmp);
+                int inout = ToolPathPostReport.GetRotaryInOut(EngavingOptionData.InOut);
+                int finger = ToolPathPostReport.GetRotaryFinger(EngavingOptionData.Finger);
+
+                double startAngle = 0;
+                double overlab = 0;
+                int revCount = 0;
+                double rowOffset = 0;
+                double rowStart = 0;
+
+                // Fills the start angle, overlap, revolution count and row offsets from the
+                // resized image; each ref value starts at zero and keeps that value if the call
+                // leaves it unset.
+                RotaryToolPath.RotaryMakeInfo(App.CreateMarkingType, resizeImage, finger, ref startAngle, ref overlab, ref revCount, ref rowOffset, ref rowStart);
+                SKBitmap flip = DrawImageUitll.IamgeFlip(resizeImage);
+                // Type 1 needs the flipped image turned by -90 degrees before path creation; type
+                // 2 uses the flipped image as it is.
+                if (App.CreateMarkingType == 1)
+                {
+                    skBitmap = DrawImageUitll.ImageRotate(flip, -90);
+                }
+                else
+                {
+                    skBitmap = flip;
+                }
+                skBitmap = ImageSave.ChangeImage(skBitmap);
+                // Outline and Single go through the same call and differ only in the boolean
+                // argument, true for outline and false for single-line.
+                if (EngavingOptionData.ToolPath == EngravingToolPath.Outline)
+                {
+                    string retStr = await RotaryToolPath.RotoryOutNSinglePathCreate(App.CreateMarkingType, skBitmap, zAxis, App.OptionSetting.RingDiameter, rowStart, startAngle, overlab, revCount, rowOffset, finger, inout, speed, depth, true, Chk_MultiPoint.IsChecked, EngavingOptionData.GetMultiCount());
+                    senddata = retStr;
+                }
+                else if (EngavingOptionData.ToolPath == EngravingToolPath.Single)
+                {
+                    string retStr = await RotaryToolPath.RotoryOutNSinglePathCreate(App.CreateMarkingType, skBitmap, zAxis, App.OptionSetting.RingDiameter, rowStart, startAngle, overlab, revCount, rowOffset, finger, inout, speed, depth, false, Chk_MultiPoint.IsChecked, EngavingOptionData.GetMultiCount());
+                    senddata = retStr;
+                }
+                else if (EngavingOptionData.ToolPath == EngravingToolPath.Hatching)
+                {
+                    senddata = RotaryToolPath.RotaryHatchingCreate(App.CreateMarkingType, skBitmap, zAxis, interval, App.OptionSetting.RingDiameter, rowStart, startAngle, overlab, revCount, rowOffset, finger, inout, speed, depth, Chk_MultiPoint.IsChecked, EngavingOptionData.GetMultiCount());
+
+                }
+                else if (EngavingOptionData.ToolPath == EngravingToolPath.OutlineHatching)
+                {
+                    string retStr = await RotaryToolPath.RotaryHatchingOutCreate(App.CreateMarkingType, skBitmap, zAxis, interval, App.OptionSetting.RingDiameter, rowStart, startAngle, overlab, revCount, rowOffset, finger, inout, speed, depth, Chk_MultiPoint.IsChecked, EngavingOptionData.GetMultiCount());
+                    senddata = retStr;
+                }
+            }
+            else
+            {
+                // The flat path calls take depth as an int, so it is scaled by 200 before the
+                // casts below; a depth of 0.05 becomes 10.
+                depth *= 200;
+                float kk = GetGapData();
+                // The image is enlarged by the gap factor kk and SX = 1/kk scales paths back, e.g.
+                // kk = 2 gives a 400 x 200 image with SX = 0.5.
+                SKBitmap resizeImage = await ImageConverter.ResizeImage((int)(50 * App.TempletLatticeWidth*kk), (int)(50 * App.TempletLatticeHeight * kk), tmpBmp);
+                float SX = 1 / kk;
+                ToolPathLib.Plane.ToolPathCreate.MakeMarkingSizeCalculator(resizeImage,SX, out Point marginPoint, out Size imageWidthHeight);
+                if (EngavingOptionData.ToolPath == EngravingToolPath.Outline || EngavingOptionData.ToolPath == EngravingToolPath.Single)
+                {
+                    bool set = true;
+                    if(EngavingOptionData.ToolPath == EngravingToolPath.Single)
+                        set = false;
+                    senddata = await ToolPathLib.Plane.ToolPathCreate.SendOutLineNSingle(resizeImage, SX, zAxis, (int)depth, speed, marginPoint, imageWidthHeight, set, measure);
+                }
+                else if (EngavingOptionData.ToolPath == EngravingToolPath.Hatching)
+                {
+                    senddata = ToolPathLib.Plane.ToolPathCreate.SendHatching(resizeImage,SX, zAxis, interval, (int)depth, speed, marginPoint, imageWidthHeight, measure);
+                }
+                else if(EngavingOptionData.ToolPath == EngravingToolPath.OutlineHatching)
+                {
+                    senddata = await ToolPathLib.Plane.ToolPathCreate.SendOutLineHatching(resizeImage,SX, zAxis, interval,(int)depth,speed, marginPoint, imageWidthHeight,measure);
+                }
+                else if (EngavingOptionData.ToolPath == EngravingToolPath.PhotoMarking)
+                {
+                    // Photo marking takes PhotoMarkingBmp at the photo control's draw ratio
+                    // instead of resizeImage; the path is scaled back by 1/DrawRatio, while the
+                    // margin and size are still taken from resizeImage.
+                    SKBitmap newImage = ImageSave.ResizeImageOriginNoUse((50 * App.TempletLatticeWidth) * ctl_PhotoMarking.DrawRatio, (50 * App.TempletLatticeHeight) * ctl_PhotoMarking.DrawRatio, PhotoMarkingBmp);
+
+                    if (ctl_PhotoMarking.isReflrection)
+                        ImageSave.ReflectionBmp(newImage);
+
+                    MakeDithering dither = new MakeDithering();
+                    dither.MakeDither(newImage, 50);
+
+                    create = new ToolPathLib.Plane.PhotoMarkingCreate(dither.GetBitmap(),1/ctl_PhotoMarking.DrawRatio,(int)depth, speed , marginPoint, imageWidthHeight, measure,out string photoSendData);
+                    // Photo data is written only while connected; if the machine is not connected
+                    // it is not sent or stored here.
+                    if (DeviceControl.IsConnected) 
+                        DeviceControl.Write(photoSendData);
+
+                    // Unsubscribing before subscribing keeps each handler attached only once to
+                    // the new create object.
+                    create.SendDataEvent -= Create_SendDataEvent;
+                    create.StopCallBackEvent -= Create_StopCallBackEvent;
+                    create.SendDataEvent += Create_SendDataEvent;
+                    create.StopCallBackEvent += Create_StopCallBackEvent;
+                }
+            }
+            _sendDataToolPath = senddata;
+        }
+    }
+}
