@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using Xamarin.Forms;
-using ToolPathLib.Common;
 using SkiaSharp;
 using ToolPathLib.DitheringTest;
 
@@ -109,7 +108,7 @@ namespace ToolPathLib.IMP
 
         /// <summary>
         /// Writes each contour in order. The first contour goes whole to MoveFirst, and each later
-        /// one is joined to the previous end by a Z move.
+        /// one is joined to the previous end by a Z move; every contour is scaled by the gaps.
         /// </summary>
         static void MakeOutLineNSingle(Point[][] data, float xGap, float yGap, IMPCommandCreate toolPath, bool IsMakeTail)
         {
@@ -133,8 +132,6 @@ namespace ToolPathLib.IMP
                         p.X = dataItem[0].X * xGap;
                         p.Y = dataItem[0].Y * yGap;
 
-                        // lastPoint starts at (0,0). Only cut points from contours after the first
-                        // update it.
                         toolPath.MoveZstep(lastPoint, p);
                     }
 
@@ -158,7 +155,9 @@ namespace ToolPathLib.IMP
                 else
                 {
 
-                    toolPath.MoveFirst( item);
+                    Point[] first = dataItem.Select(pt => new Point(pt.X * xGap, pt.Y * yGap)).ToArray();
+                    toolPath.MoveFirst(first);
+                    lastPoint = first[first.Length - 1];
                 }
                 layerNo++;
             }
@@ -252,6 +251,11 @@ namespace ToolPathLib.IMP
                         ptStr[1] = new Point(j, i);
 
                         linePoint.Add(ptStr);
+                    }
+                    else if (bPass && j == bytes[i].Length - 1 && bytes[i][j] == 0x01)
+                    {
+                        bPass = false;
+                        linePoint.Add(new Point[] { new Point(startPos.X, startPos.Y), new Point(j, i) });
                     }
                 }
 

@@ -38,9 +38,9 @@ namespace ToolPathLib.Plane
         /// </summary>
         public PhotoMarkingCreate(SKBitmap bmp,float gap,int Depth,int Speed,Point p,Size drawsize,int MeasureMent,out string Header)
         {
-            // The centering offsets are built from the scaled size, which PhotoNextStepString
-            // scales by gap again.
-            var createCommand = new ToolPathCommand((int)(bmp.Width* gap), (int)(bmp.Height* gap), 0.1f, Depth, Speed,p,drawsize,MeasureMent);
+            // The centering offsets are half the pixel size; PhotoNextStepString scales the
+            // centred dot by gap.
+            var createCommand = new ToolPathCommand(bmp.Width, bmp.Height, 0.1f, Depth, Speed,p,drawsize,MeasureMent);
             this.command = createCommand;
             this.PhotoData = PhotoPointListCreate(bmp);
             this.ProcInterval = 0;
@@ -123,12 +123,12 @@ namespace ToolPathLib.Plane
                 return;
             }
 
-            // Past the last row: send the tail and stop. Lines still buffered in SendText are not
-            // flushed here.
+            // Past the last row: send the lines still buffered in SendText, then the tail, and stop.
             if (PhotoData.Count - 1 < Yvalue)
             {
                 if (this.SendDataEvent != null)
-                    this.SendDataEvent(command.TailMethodString(), null);
+                    this.SendDataEvent(SendText + command.TailMethodString(), null);
+                SendText = "";
                 timer.Stop();
                 return;
             }

@@ -193,8 +193,7 @@ namespace ToolPathLib.Rotary
 
             var ListLine = new List<List<Point[]>>();
 
-            // The run state is not reset at the end of a row, so a run still open at the right
-            // edge ends in a later row.
+            // A run still open at the right edge ends at the last column of its row.
             Point PointBool = new Point();
             bool isDrawStart = false;
             // Rows with no closed run are left out, so list index and image row differ.
@@ -220,6 +219,11 @@ namespace ToolPathLib.Rotary
                         StartEndLine[1] = new Point(j, i);
                         PointStartEndList.Add(StartEndLine);
 
+                    }
+                    else if (isDrawStart == true && j == OutputBytes[i].Length - 1 && OutputBytes[i][j] == 1)
+                    {
+                        isDrawStart = false;
+                        PointStartEndList.Add(new Point[] { new Point(PointBool.X, PointBool.Y), new Point(j, i) });
                     }
                 }
                 if (PointStartEndList.Count != 0)

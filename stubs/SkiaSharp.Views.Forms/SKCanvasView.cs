@@ -1,0 +1,52 @@
+// Stand-in for SkiaSharp.Views.Forms.SKCanvasView: a Forms view whose surface is drawn for real with SkiaSharp
+// at the laid-out size times the display density; the last painted picture is kept so a run can save it (PNG).
+using System;
+using Xamarin.Forms;
+
+namespace SkiaSharp.Views.Forms
+{
+    public class SKCanvasView : View
+    {
+        public static readonly BindableProperty EnableTouchEventsProperty =
+            BindableProperty.Create(nameof(EnableTouchEvents), typeof(bool), typeof(SKCanvasView), false);
+
+        public bool EnableTouchEvents
+        {
+            get { return (bool)GetValue(EnableTouchEventsProperty); }
+            set { SetValue(EnableTouchEventsProperty, value); }
+        }
+
+        public event EventHandler<SKPaintSurfaceEventArgs> PaintSurface;
+
+        /// <summary>Pixel size of the surface: Width x Height times the display density; empty before layout.</summary>
+        public SKSize CanvasSize
+        {
+            get
+            {
+                if (Width <= 0 || Height <= 0)
+                    return SKSize.Empty;
+                double density = Device.Info.ScalingFactor;
+                return new SKSize((float)(Width * density), (float)(Height * density));
+            }
+        }
+
+        /// <summary>The picture of the last paint (null before the first).</summary>
+        public SKImage LastImage { get; private set; }
+
+        public void InvalidateSurface()
+        {
+            SKSize size = CanvasSize;
+            int w = (int)Math.Round(size.Width), h = (int)Math.Round(size.Height);
+            if (w <= 0 || h <= 0)
+                return;
+            SKImageInfo info = new SKImageInfo(w, h);
+            using (SKSurface surface = SKSurface.Create(info))
+            {
+                PaintSurface?.Invoke(this, new SKPaintSurfaceEventArgs(surface, info));
+                SKImage image = surface.Snapshot();
+                LastImage?.Dispose();
+                LastImage = image;
+            }
+        }
+    }
+}

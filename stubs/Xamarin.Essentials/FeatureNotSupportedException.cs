@@ -1,0 +1,17 @@
+// Stand-in for Xamarin.Essentials.FeatureNotSupportedException: thrown when the device lacks a feature.
+using System;
+
+namespace Xamarin.Essentials
+{
+    public class FeatureNotSupportedException : NotSupportedException
+    {
+        public FeatureNotSupportedException()
+        {
+        }
+
+        public FeatureNotSupportedException(string message)
+            : base(message)
+        {
+        }
+    }
+}
