@@ -1,6 +1,5 @@
 using MagicTablet.Data;
 using MagicTablet.Data.DataBase;
-using MagicTablet.Interface;
 using MagicTablet.IMP.Model;
 using MagicTablet.Localization;
 using MagicTablet.Models;

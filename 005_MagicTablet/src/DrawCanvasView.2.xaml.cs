@@ -682,7 +682,7 @@ namespace MagicTablet
         private async Task<bool> DBSelectViewChange(string name)
         {
             List<TouchManipulationBitmap> ResizeList = new List<TouchManipulationBitmap>();
-            bool LoadDB = await LoadNSave.DataBaseLoad(ResizeList, name);
+            bool LoadDB = await LoadNSave.DataBaseLoad(ResizeList, name, false, App.BackMargin);
 
             // The current elements are cleared before the loaded ones are rebuilt, so a load
             // replaces the design rather than merging with it.
@@ -701,7 +701,7 @@ namespace MagicTablet
         private async Task<bool> LastDBSelectViewChange(string name)
         {
             List<TouchManipulationBitmap> ResizeList = new List<TouchManipulationBitmap>();
-            bool LoadDB = await LoadNSave.LastLoad(ResizeList, name);
+            bool LoadDB = await LoadNSave.LastLoad(ResizeList, name, false);
 
             m_markingdata.BitmapCollection.Clear();
 
@@ -719,7 +719,7 @@ namespace MagicTablet
             List<TouchManipulationBitmap> ResizeList = new List<TouchManipulationBitmap>();
             // This load does not clear the collection, so template elements are appended to what
             // is already there.
-            bool LoadDB = await LoadNSave.DataBaseLoad(ResizeList, name, true);
+            bool LoadDB = await LoadNSave.DataBaseLoad(ResizeList, name, true, App.BackMargin);
 
             await Task.Delay(200);
 
@@ -758,7 +758,7 @@ namespace MagicTablet
 
             // Three renders are made: one with the background, one with background exclusion, and
             // one with the vector elements only.
-            var backGroundInclude = ImageSave.OnPaintOriginal(m_markingdata.BitmapCollection, canvasView, imag_BackGround);
+            var backGroundInclude = ImageSave.OnPaintOriginal(m_markingdata.BitmapCollection, canvasView, imag_BackGround, false);
             var backGrounExclude = ImageSave.OnPaintOriginal(m_markingdata.BitmapCollection, canvasView, imag_BackGround, true);
             var onlyVectorImage = ImageSave.OnPaintOriginal(m_markingdata.BitmapCollection, canvasView);
 

@@ -6,23 +6,58 @@ using REDT.MK;
 using ToolPathLib;
 using SkiaSharp;
 using SkiaSharp.Views.Forms;
-using MagicTablet.Command;
-using MagicTablet.ElementInfo;
-using MagicTablet.ItemList;
-using MagicTablet.Methods;
-using MagicTablet.Model;
-using MagicTablet.Class;
-using MagicTablet.Model.Menu;
 using Xamarin.Forms.Shapes;
 using System.IO.Compression;
-using MagicTablet.Command.Undo_Redo;
 using TouchTracking;
-using static MagicTablet.ElementInfo.ElementInfo;
 
 namespace MagicTablet
 {
     public partial class DrawCanvasView : ContentPage
     {
+        private Label lb_Title;
+        private ImageButton btn_OnToolPath;
+        private ColumnDefinition grd_LeftSize;
+        private Frame Fm_LeftSelection;
+        private Grid grd_Create;
+        private Label lb_SaveNLoad;
+        private ImageButton btn_SaveImage2;
+        private ImageButton btn_Load;
+        private Grid grd_TextSetting;
+        private MagicTablet.View.SelectTextSettingControl SelectTextViewControl;
+        private Grid grd_TextSettingCircle;
+        private MagicTablet.View.SelectTextSettingControlCircle SelectTextViewControlCircle;
+        private Grid grd_FontChange;
+        private MagicTablet.View.FontSelectControl FontChangeControl;
+        private Grid grd_ImageSetting;
+        private Label lb_ImageMask;
+        private Grid grd_TextCreateOperation;
+        private MagicTablet.View.TextCreateControl TextCreateControl;
+        private Grid grd_TemplateBox;
+        private MagicTablet.View.SelectTemplateBoxControl SelectTemplateBoxControl;
+        private Grid grd_MoveControl;
+        private MagicTablet.View.ElementMoveControl ElemnetMoveControl;
+        private Label lb_Create;
+        private ImageButton btn_imageCreate;
+        private ImageButton btn_Text;
+        private ImageButton btn_HandPrint;
+        private ImageButton btn_TemplateBox;
+        private Grid Grd_LeftGrid;
+        private Grid grd_CanvasBackground;
+        private Grid grid_HorizonCreate;
+        private Grid grid_VerticalCreate;
+        private Image imag_BackGround;
+        private SKCanvasView canvasView;
+        private Label lb_SizeInfo;
+        private ImageButton Btn_ElementDelete;
+        private ImageButton Btn_undo;
+        private ImageButton Btn_Redo;
+        private Grid Grd_RightGrid;
+        private Frame Fm_RightSelection;
+        private Grid grd_Option;
+        private MagicTablet.View.SelectElementViewControl SelectViewControl;
+        private Grid Grd_Activity;
+        private ActivityIndicator AI_Pro;
+
         /// <summary>
         /// Builds the page in code. Resources must be set before FindStyle runs, since it checks
         /// page resources first and falls back to application resources, throwing if neither has

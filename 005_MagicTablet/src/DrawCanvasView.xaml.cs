@@ -2,7 +2,6 @@ using MagicTablet.Data;
 using MagicTablet.Draw;
 using MagicTablet.Draw.Utill;
 using MagicTablet.Models;
-using MagicTablet.Twain;
 using MagicTablet.Utill;
 using MagicTablet.View;
 using MagicTablet.ViewModels;
@@ -320,6 +319,18 @@ namespace MagicTablet
                 UndoCreateFlage = true;
                 SaveFirstUndoRedo();
             });
+        }
+
+        /// <summary>
+        /// Leaves no element selected: the selection panels are closed and the delete button hidden.
+        /// </summary>
+        private void ResetSelectBorder()
+        {
+            ElementIsSelected(false);
+            TextSelectViewChange(false, TextCreatType.None);
+            ImageSelectViewChange(false);
+            OnBackGoundBitmap = null;
+            Btn_ElementDelete.IsVisible = false;
         }
 
         private void DrawCanvasView_Appearing(object sender, EventArgs e)

@@ -33,6 +33,13 @@ namespace SkiaSharp.Views.Forms
         /// <summary>The picture of the last paint (null before the first).</summary>
         public SKImage LastImage { get; private set; }
 
+        /// <summary>A view given a new size is drawn again on the next pass of the UI thread, as the native view is.</summary>
+        protected override void OnSizeAllocated(double width, double height)
+        {
+            base.OnSizeAllocated(width, height);
+            Device.BeginInvokeOnMainThread(InvalidateSurface);
+        }
+
         public void InvalidateSurface()
         {
             SKSize size = CanvasSize;

@@ -1179,5 +1179,172 @@ namespace Org.Opencv.Imgproc
 		/// The markers Mat is both input and output. Watershed writes the labels back into it.
 		/// </summary>
 		static IntPtr id_watershed_Lorg_opencv_core_Mat_Lorg_opencv_core_Mat_;
+
+		/// <summary>
+		/// FindClass fills java_class_handle on first use; every method ID below is looked up
+		/// against this class.
+		/// </summary>
+		internal static IntPtr class_ref {
+			get {
+				return JNIEnv.FindClass ("org/opencv/imgproc/Imgproc", ref java_class_handle);
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='org.opencv.imgproc']/class[@name='Imgproc']/method[@name='Canny' and count(parameter)=4 and parameter[1][@type='org.opencv.core.Mat'] and parameter[2][@type='org.opencv.core.Mat'] and parameter[3][@type='double'] and parameter[4][@type='double']]"
+		[Register ("Canny", "(Lorg/opencv/core/Mat;Lorg/opencv/core/Mat;DD)V", "")]
+		public static unsafe void Canny (global::Org.Opencv.Core.Mat p0, global::Org.Opencv.Core.Mat p1, double p2, double p3)
+		{
+			if (id_Canny_Lorg_opencv_core_Mat_Lorg_opencv_core_Mat_DD == IntPtr.Zero)
+				id_Canny_Lorg_opencv_core_Mat_Lorg_opencv_core_Mat_DD = JNIEnv.GetStaticMethodID (class_ref, "Canny", "(Lorg/opencv/core/Mat;Lorg/opencv/core/Mat;DD)V");
+			JValue* __args = stackalloc JValue [4];
+			__args [0] = new JValue (p0);
+			__args [1] = new JValue (p1);
+			__args [2] = new JValue (p2);
+			__args [3] = new JValue (p3);
+			JNIEnv.CallStaticVoidMethod  (class_ref, id_Canny_Lorg_opencv_core_Mat_Lorg_opencv_core_Mat_DD, __args);
+			GC.KeepAlive (p0);
+			GC.KeepAlive (p1);
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='org.opencv.imgproc']/class[@name='Imgproc']/method[@name='cvtColor' and count(parameter)=3 and parameter[1][@type='org.opencv.core.Mat'] and parameter[2][@type='org.opencv.core.Mat'] and parameter[3][@type='int']]"
+		[Register ("cvtColor", "(Lorg/opencv/core/Mat;Lorg/opencv/core/Mat;I)V", "")]
+		public static unsafe void CvtColor (global::Org.Opencv.Core.Mat p0, global::Org.Opencv.Core.Mat p1, int p2)
+		{
+			if (id_cvtColor_Lorg_opencv_core_Mat_Lorg_opencv_core_Mat_I == IntPtr.Zero)
+				id_cvtColor_Lorg_opencv_core_Mat_Lorg_opencv_core_Mat_I = JNIEnv.GetStaticMethodID (class_ref, "cvtColor", "(Lorg/opencv/core/Mat;Lorg/opencv/core/Mat;I)V");
+			JValue* __args = stackalloc JValue [3];
+			__args [0] = new JValue (p0);
+			__args [1] = new JValue (p1);
+			__args [2] = new JValue (p2);
+			JNIEnv.CallStaticVoidMethod  (class_ref, id_cvtColor_Lorg_opencv_core_Mat_Lorg_opencv_core_Mat_I, __args);
+			GC.KeepAlive (p0);
+			GC.KeepAlive (p1);
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='org.opencv.imgproc']/class[@name='Imgproc']/method[@name='dilate' and count(parameter)=3 and parameter[1][@type='org.opencv.core.Mat'] and parameter[2][@type='org.opencv.core.Mat'] and parameter[3][@type='org.opencv.core.Mat']]"
+		[Register ("dilate", "(Lorg/opencv/core/Mat;Lorg/opencv/core/Mat;Lorg/opencv/core/Mat;)V", "")]
+		public static unsafe void Dilate (global::Org.Opencv.Core.Mat p0, global::Org.Opencv.Core.Mat p1, global::Org.Opencv.Core.Mat p2)
+		{
+			if (id_dilate_Lorg_opencv_core_Mat_Lorg_opencv_core_Mat_Lorg_opencv_core_Mat_ == IntPtr.Zero)
+				id_dilate_Lorg_opencv_core_Mat_Lorg_opencv_core_Mat_Lorg_opencv_core_Mat_ = JNIEnv.GetStaticMethodID (class_ref, "dilate", "(Lorg/opencv/core/Mat;Lorg/opencv/core/Mat;Lorg/opencv/core/Mat;)V");
+			JValue* __args = stackalloc JValue [3];
+			__args [0] = new JValue (p0);
+			__args [1] = new JValue (p1);
+			__args [2] = new JValue (p2);
+			JNIEnv.CallStaticVoidMethod  (class_ref, id_dilate_Lorg_opencv_core_Mat_Lorg_opencv_core_Mat_Lorg_opencv_core_Mat_, __args);
+			GC.KeepAlive (p0);
+			GC.KeepAlive (p1);
+			GC.KeepAlive (p2);
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='org.opencv.imgproc']/class[@name='Imgproc']/method[@name='erode' and count(parameter)=3 and parameter[1][@type='org.opencv.core.Mat'] and parameter[2][@type='org.opencv.core.Mat'] and parameter[3][@type='org.opencv.core.Mat']]"
+		[Register ("erode", "(Lorg/opencv/core/Mat;Lorg/opencv/core/Mat;Lorg/opencv/core/Mat;)V", "")]
+		public static unsafe void Erode (global::Org.Opencv.Core.Mat p0, global::Org.Opencv.Core.Mat p1, global::Org.Opencv.Core.Mat p2)
+		{
+			if (id_erode_Lorg_opencv_core_Mat_Lorg_opencv_core_Mat_Lorg_opencv_core_Mat_ == IntPtr.Zero)
+				id_erode_Lorg_opencv_core_Mat_Lorg_opencv_core_Mat_Lorg_opencv_core_Mat_ = JNIEnv.GetStaticMethodID (class_ref, "erode", "(Lorg/opencv/core/Mat;Lorg/opencv/core/Mat;Lorg/opencv/core/Mat;)V");
+			JValue* __args = stackalloc JValue [3];
+			__args [0] = new JValue (p0);
+			__args [1] = new JValue (p1);
+			__args [2] = new JValue (p2);
+			JNIEnv.CallStaticVoidMethod  (class_ref, id_erode_Lorg_opencv_core_Mat_Lorg_opencv_core_Mat_Lorg_opencv_core_Mat_, __args);
+			GC.KeepAlive (p0);
+			GC.KeepAlive (p1);
+			GC.KeepAlive (p2);
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='org.opencv.imgproc']/class[@name='Imgproc']/method[@name='findContours' and count(parameter)=5 and parameter[1][@type='org.opencv.core.Mat'] and parameter[2][@type='java.util.List&lt;org.opencv.core.MatOfPoint&gt;'] and parameter[3][@type='org.opencv.core.Mat'] and parameter[4][@type='int'] and parameter[5][@type='int']]"
+		[Register ("findContours", "(Lorg/opencv/core/Mat;Ljava/util/List;Lorg/opencv/core/Mat;II)V", "")]
+		public static unsafe void FindContours (global::Org.Opencv.Core.Mat p0, global::System.Collections.Generic.IList<global::Org.Opencv.Core.MatOfPoint> p1, global::Org.Opencv.Core.Mat p2, int p3, int p4)
+		{
+			if (id_findContours_Lorg_opencv_core_Mat_Ljava_util_List_Lorg_opencv_core_Mat_II == IntPtr.Zero)
+				id_findContours_Lorg_opencv_core_Mat_Ljava_util_List_Lorg_opencv_core_Mat_II = JNIEnv.GetStaticMethodID (class_ref, "findContours", "(Lorg/opencv/core/Mat;Ljava/util/List;Lorg/opencv/core/Mat;II)V");
+			IntPtr native_p1 = global::Android.Runtime.JavaList<global::Org.Opencv.Core.MatOfPoint>.ToLocalJniHandle (p1);
+			try {
+				JValue* __args = stackalloc JValue [5];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (p2);
+				__args [3] = new JValue (p3);
+				__args [4] = new JValue (p4);
+				// Java adds one MatOfPoint per contour to the list behind native_p1; a JavaList is that
+				// Java list itself, so the caller sees them.
+				JNIEnv.CallStaticVoidMethod  (class_ref, id_findContours_Lorg_opencv_core_Mat_Ljava_util_List_Lorg_opencv_core_Mat_II, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+				GC.KeepAlive (p0);
+				GC.KeepAlive (p1);
+				GC.KeepAlive (p2);
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='org.opencv.imgproc']/class[@name='Imgproc']/method[@name='getStructuringElement' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='org.opencv.core.Size']]"
+		[Register ("getStructuringElement", "(ILorg/opencv/core/Size;)Lorg/opencv/core/Mat;", "")]
+		public static unsafe global::Org.Opencv.Core.Mat GetStructuringElement (int p0, global::Org.Opencv.Core.Size p1)
+		{
+			if (id_getStructuringElement_ILorg_opencv_core_Size_ == IntPtr.Zero)
+				id_getStructuringElement_ILorg_opencv_core_Size_ = JNIEnv.GetStaticMethodID (class_ref, "getStructuringElement", "(ILorg/opencv/core/Size;)Lorg/opencv/core/Mat;");
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (p0);
+			__args [1] = new JValue (p1);
+			global::Org.Opencv.Core.Mat __ret = global::Java.Lang.Object.GetObject<global::Org.Opencv.Core.Mat> (JNIEnv.CallStaticObjectMethod  (class_ref, id_getStructuringElement_ILorg_opencv_core_Size_, __args), JniHandleOwnership.TransferLocalRef);
+			GC.KeepAlive (p1);
+			return __ret;
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='org.opencv.imgproc']/class[@name='Imgproc']/method[@name='morphologyEx' and count(parameter)=4 and parameter[1][@type='org.opencv.core.Mat'] and parameter[2][@type='org.opencv.core.Mat'] and parameter[3][@type='int'] and parameter[4][@type='org.opencv.core.Mat']]"
+		[Register ("morphologyEx", "(Lorg/opencv/core/Mat;Lorg/opencv/core/Mat;ILorg/opencv/core/Mat;)V", "")]
+		public static unsafe void MorphologyEx (global::Org.Opencv.Core.Mat p0, global::Org.Opencv.Core.Mat p1, int p2, global::Org.Opencv.Core.Mat p3)
+		{
+			if (id_morphologyEx_Lorg_opencv_core_Mat_Lorg_opencv_core_Mat_ILorg_opencv_core_Mat_ == IntPtr.Zero)
+				id_morphologyEx_Lorg_opencv_core_Mat_Lorg_opencv_core_Mat_ILorg_opencv_core_Mat_ = JNIEnv.GetStaticMethodID (class_ref, "morphologyEx", "(Lorg/opencv/core/Mat;Lorg/opencv/core/Mat;ILorg/opencv/core/Mat;)V");
+			JValue* __args = stackalloc JValue [4];
+			__args [0] = new JValue (p0);
+			__args [1] = new JValue (p1);
+			__args [2] = new JValue (p2);
+			__args [3] = new JValue (p3);
+			JNIEnv.CallStaticVoidMethod  (class_ref, id_morphologyEx_Lorg_opencv_core_Mat_Lorg_opencv_core_Mat_ILorg_opencv_core_Mat_, __args);
+			GC.KeepAlive (p0);
+			GC.KeepAlive (p1);
+			GC.KeepAlive (p3);
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='org.opencv.imgproc']/class[@name='Imgproc']/method[@name='resize' and count(parameter)=6 and parameter[1][@type='org.opencv.core.Mat'] and parameter[2][@type='org.opencv.core.Mat'] and parameter[3][@type='org.opencv.core.Size'] and parameter[4][@type='double'] and parameter[5][@type='double'] and parameter[6][@type='int']]"
+		[Register ("resize", "(Lorg/opencv/core/Mat;Lorg/opencv/core/Mat;Lorg/opencv/core/Size;DDI)V", "")]
+		public static unsafe void Resize (global::Org.Opencv.Core.Mat p0, global::Org.Opencv.Core.Mat p1, global::Org.Opencv.Core.Size p2, double p3, double p4, int p5)
+		{
+			if (id_resize_Lorg_opencv_core_Mat_Lorg_opencv_core_Mat_Lorg_opencv_core_Size_DDI == IntPtr.Zero)
+				id_resize_Lorg_opencv_core_Mat_Lorg_opencv_core_Mat_Lorg_opencv_core_Size_DDI = JNIEnv.GetStaticMethodID (class_ref, "resize", "(Lorg/opencv/core/Mat;Lorg/opencv/core/Mat;Lorg/opencv/core/Size;DDI)V");
+			JValue* __args = stackalloc JValue [6];
+			__args [0] = new JValue (p0);
+			__args [1] = new JValue (p1);
+			__args [2] = new JValue (p2);
+			__args [3] = new JValue (p3);
+			__args [4] = new JValue (p4);
+			__args [5] = new JValue (p5);
+			JNIEnv.CallStaticVoidMethod  (class_ref, id_resize_Lorg_opencv_core_Mat_Lorg_opencv_core_Mat_Lorg_opencv_core_Size_DDI, __args);
+			GC.KeepAlive (p0);
+			GC.KeepAlive (p1);
+			GC.KeepAlive (p2);
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='org.opencv.imgproc']/class[@name='Imgproc']/method[@name='threshold' and count(parameter)=5 and parameter[1][@type='org.opencv.core.Mat'] and parameter[2][@type='org.opencv.core.Mat'] and parameter[3][@type='double'] and parameter[4][@type='double'] and parameter[5][@type='int']]"
+		[Register ("threshold", "(Lorg/opencv/core/Mat;Lorg/opencv/core/Mat;DDI)D", "")]
+		public static unsafe double Threshold (global::Org.Opencv.Core.Mat p0, global::Org.Opencv.Core.Mat p1, double p2, double p3, int p4)
+		{
+			if (id_threshold_Lorg_opencv_core_Mat_Lorg_opencv_core_Mat_DDI == IntPtr.Zero)
+				id_threshold_Lorg_opencv_core_Mat_Lorg_opencv_core_Mat_DDI = JNIEnv.GetStaticMethodID (class_ref, "threshold", "(Lorg/opencv/core/Mat;Lorg/opencv/core/Mat;DDI)D");
+			JValue* __args = stackalloc JValue [5];
+			__args [0] = new JValue (p0);
+			__args [1] = new JValue (p1);
+			__args [2] = new JValue (p2);
+			__args [3] = new JValue (p3);
+			__args [4] = new JValue (p4);
+			// Returns the threshold value used (p2, unless Otsu or Triangle picks one).
+			double __ret = JNIEnv.CallStaticDoubleMethod  (class_ref, id_threshold_Lorg_opencv_core_Mat_Lorg_opencv_core_Mat_DDI, __args);
+			GC.KeepAlive (p0);
+			GC.KeepAlive (p1);
+			return __ret;
+		}
 }
 }

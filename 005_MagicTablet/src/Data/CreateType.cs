@@ -1,4 +1,3 @@
-using MagicTablet.Common;
 using System;
 
 namespace MagicTablet.Data

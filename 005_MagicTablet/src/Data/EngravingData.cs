@@ -1,6 +1,5 @@
 using System;
 using MagicTablet.Models;
-using MagicTablet.Common;
 
 namespace MagicTablet.Data
 {

@@ -1,6 +1,5 @@
 using System.Runtime.CompilerServices;
 using Xamarin.Forms;
-using MagicTablet.Service;
 
 namespace MagicTablet.Data
 {

@@ -1,4 +1,3 @@
-using MagicTablet.Common;
 
 namespace MagicTablet.Data
 {

@@ -1,4 +1,3 @@
-using MagicTablet.Common;
 using MagicTablet.Models;
 using System;
 using System.Collections.Generic;

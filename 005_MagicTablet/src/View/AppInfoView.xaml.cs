@@ -1,4 +1,3 @@
-using MagicTablet.ViewModel.CustomLayout;
 using System;
 using System.Collections.Generic;
 using Xamarin.Forms;
@@ -67,17 +66,17 @@ namespace MagicTablet.View
                 // LanguageIndex 0 picks the first policy address; every other language gets the
                 // /en page.
                 if(App.LanguageIndex == 0)
-				    await Navigation.PushAsync(new PolicyNHomeView("https://www.vendor.example/privacypolicy", isSelectPolicy: true));
+				    await Navigation.PushAsync(new PolicyNHomeView("https://www.vendor.example/privacypolicy", flag: true));
                 else
-                    await Navigation.PushAsync(new PolicyNHomeView("https://www.vendor.example/en/privacy-policy/", isSelectPolicy: true));
+                    await Navigation.PushAsync(new PolicyNHomeView("https://www.vendor.example/en/privacy-policy/", flag: true));
 
 			}
 			else if (item.Unquie == "Homepage")
 			{
                 if (App.LanguageIndex == 0)
-                    await Navigation.PushAsync(new PolicyNHomeView("https://www.vendor.example", isSelectPolicy: false));
+                    await Navigation.PushAsync(new PolicyNHomeView("https://www.vendor.example", flag: false));
                 else
-                    await Navigation.PushAsync(new PolicyNHomeView("https://www.vendor.example/en", isSelectPolicy: false));
+                    await Navigation.PushAsync(new PolicyNHomeView("https://www.vendor.example/en", flag: false));
 
             }
 		}

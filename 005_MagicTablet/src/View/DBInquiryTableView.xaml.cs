@@ -98,7 +98,7 @@ namespace MagicTablet.View
                 // Reloads even when removal fails, so the list matches storage before the failure
                 // alert is shown.
                 ItemRefresh();
-                if (!result) await App.DisplayAlert(App.Localization.Waring, App.Localization.RemoveFail, App.Localization.OK);
+                if (!result) App.DisplayAlert(App.Localization.Waring, App.Localization.RemoveFail, App.Localization.OK);
             }
         }
 

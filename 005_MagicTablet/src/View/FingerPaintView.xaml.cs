@@ -9,10 +9,6 @@ using MagicTablet.Utill;
 using Xamarin.Forms.Xaml;
 using Xamarin.Forms.PlatformConfiguration;
 using Xamarin.Forms.PlatformConfiguration.iOSSpecific;
-using ToolPathLib.InstructionSet;
-using ToolPathLib.PathEntities.Tool;
-using ToolPathLib.PathPreProc;
-using ToolPathLib.MachineEntities;
 using ToolPathLib;
 
 namespace MagicTablet.View

@@ -9,7 +9,6 @@ using Xamarin.Forms.Xaml;
 
 using MagicTablet.Data;
 using MagicTablet.Models;
-using MagicTablet.UserData;
 
 namespace MagicTablet.View
 {

@@ -5,8 +5,6 @@ using MagicTablet.Models;
 using MagicTablet.Services;
 using MagicTablet.View.Page;
 using REDT.MK.Device;
-using REDT.MK.Path.Command;
-using REDT.MK.Path.NewCommand.Option;
 using SkiaSharp;
 using SkiaSharp.Views.Forms;
 using System;
@@ -18,7 +16,6 @@ using Xamarin.Forms.Xaml;
 
 namespace MagicTablet.View
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class IOSToolPassView : ContentPage
     {
         /// <summary>
@@ -750,7 +747,7 @@ namespace MagicTablet.View
                 // the synchronous send.
                 await Task.Delay(10);
                 CreateStructToolPath();
-                MarkingToolPathGo();
+                CreateToolPathAndSend();
                 await Task.Delay(10);
                 LoadingActivity(false);
             }
@@ -760,24 +757,6 @@ namespace MagicTablet.View
             }
 
             Btn_StartEngraving.Unfocus();
-        }
-
-        /// <summary>
-        /// 툴패스 가공 메서드 관리
-        /// </summary>
-        async void MarkingToolPathGo()
-        {
-            // Outline and OutlineHatching share the same sender. Any tool path not listed here
-            // sends nothing.
-            switch (EngavingOptionData.ToolPath)
-            {
-                case EngravingToolPath.Outline:
-                case EngravingToolPath.OutlineHatching: EngravingSenderCommand.OnClickOutLine(EngavingOptionData, SurfaceData); break;
-                case EngravingToolPath.Crosshatching: EngravingSenderCommand.OnClickCrossHatch(EngavingOptionData, SurfaceData); break;
-                case EngravingToolPath.SpiralIn: EngravingSenderCommand.OnClickSpiralIn(EngavingOptionData, SurfaceData); break;
-                case EngravingToolPath.SpiralOut:EngravingSenderCommand.OnClickSpiralOut(EngavingOptionData, SurfaceData); break;
-                case EngravingToolPath.PhotoMarking:EngravingSenderCommand.OnClickPhotoMarkingDraw(EngavingOptionData, SurfaceData); break;
-            }
         }
 
         /// <summary>

@@ -1,19 +1,7 @@
-using Acr.UserDialogs;
-using Device.Control;
-using MagicTablet.ActivityViewModel;
 using MagicTablet.Data;
-using MagicTablet.Data.Bmp;
-using MagicTablet.Data.Device;
 using MagicTablet.Draw.Utill;
-using MagicTablet.Enum;
-using MagicTablet.Event;
-using MagicTablet.Model;
-using MagicTablet.Resource;
 using MagicTablet.Services;
-using MagicTablet.Util;
 using MagicTablet.Utill;
-using Matrix.Xml.Tool;
-using REDT.MK.Bluetooth;
 using REDT.MK.Device;
 using SkiaSharp;
 using System;
@@ -26,7 +14,6 @@ using Xamarin.Forms.Xaml;
 using Xamarin.Essentials;
 namespace MagicTablet.View
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class IOSToolPassView : ContentPage
     {
         /// <summary>
@@ -50,9 +37,9 @@ namespace MagicTablet.View
 
         private async void CreateToolPathAndSend()
         {
-            // These are filled by RotaryMakeInfo through ref. Only the rotary branch reads them.
+            // These are filled by RotaryMakeInfo as out values. Only the rotary branch reads them.
             float startX = 0f, startY = 0f, endX = 0f, endY = 0f, markLength = 0f;
-            // Default values. MakeMarkingSizeCalculator fills them by ref in the flat-plate branch
+            // Default values. MakeMarkingSizeCalculator fills them as out values in the flat-plate branch
             // before any path uses them.
             Point position = default(Point);
             Size size = default(Size);
@@ -76,7 +63,7 @@ namespace MagicTablet.View
                 int finger = ToolPathPostReport.GetRotaryFinger(EngavingOptionData.Finger);
                 // The start, end and length come from the resized bitmap before it is flipped or
                 // rotated.
-                RotaryToolPath.RotaryMakeInfo(App.CreateMarkingType, resizedBmp, finger, ref startX, ref startY, ref endX, ref endY, ref markLength);
+                RotaryToolPath.RotaryMakeInfo(App.CreateMarkingType, resizedBmp, finger, out startX, out startY, out endX, out endY, out markLength);
 
                 SKBitmap flipBmp = DrawImageUitll.IamgeFlip(resizedBmp);
                 // Type 1 also turns the flipped image by -90 degrees, while type 2 uses it only
@@ -122,7 +109,7 @@ namespace MagicTablet.View
                 // 0.5.
                 SKBitmap resizedBmp = await ImageConverter.ResizeImage((int)(50f * App.TempletLatticeWidth * gap), (int)(50f * App.TempletLatticeHeight * gap), sourceBmp);
                 float ratio = 1f / gap;
-                ToolPathCreate.MakeMarkingSizeCalculator(resizedBmp, ratio, ref position, ref size);
+                ToolPathCreate.MakeMarkingSizeCalculator(resizedBmp, ratio, out position, out size);
 
                 // If the path type matches none of these, toolPathData stays empty and that empty
                 // string is what gets sent.
@@ -157,10 +144,10 @@ namespace MagicTablet.View
                     // resized.
                     dithering.MakeDither(photoBmp, 50);
 
-                    // The constructor fills startCommand by ref. That command is written to the
+                    // The constructor fills startCommand as an out value. That command is written to the
                     // machine before the send and stop handlers are attached, so it goes out
                     // first.
-                    create = new PhotoMarkingCreate(dithering.GetBitmap(), 1f / ctl_PhotoMarking.DrawRatio, (int)depth, speed, position, size, measureHeight, ref startCommand);
+                    create = new PhotoMarkingCreate(dithering.GetBitmap(), 1f / ctl_PhotoMarking.DrawRatio, (int)depth, speed, position, size, measureHeight, out startCommand);
                     if (DeviceControl.IsConnected)
                     {
                         DeviceControl.Write(startCommand);

@@ -1,6 +1,5 @@
 using System.Runtime.CompilerServices;
 
-using REDT.Data;
 
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
@@ -12,7 +11,6 @@ using SkiaSharp;
 
 namespace MagicTablet.View
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class IOSToolPassView : ContentPage
     {
         private DataTemplate CreateToolPassItemTemplate()

@@ -3,7 +3,6 @@ using Xamarin.Forms.Xaml;
 
 namespace MagicTablet.View
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class IOSToolPassView : ContentPage
     {
         public IOSToolPassView()

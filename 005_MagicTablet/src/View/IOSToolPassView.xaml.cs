@@ -217,7 +217,7 @@ namespace MagicTablet.View
                 {
                     // Decodes only the first matching sample's background; when the lookup returns
                     // no rows the background image is left as it was.
-                    Stream stream = sample[0].BackGroundData.GetBase64ToStream();
+                    Stream stream = DrawImageUitll.GetBase64ToStream(sample[0].BackGroundData);
                     // The factory hands back the same stream object on every call, so the image
                     // source can read it once only.
                     imag_BackGround.Source = ImageSource.FromStream(() => stream);
@@ -419,11 +419,11 @@ namespace MagicTablet.View
             {
                 // EnableBluetooth receives a callback that blocks with Wait until Connecting
                 // finishes.
-                DeviceControl.EnableBluetooth(() => Connecting().Wait());
+                DeviceControl.EnableBluetooth(() => um().Wait());
             }
             else
             {
-                await Connecting();
+                await um();
             }
         }
 

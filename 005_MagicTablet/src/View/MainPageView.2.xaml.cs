@@ -1,12 +1,10 @@
 using System;
-using REDT.MachineEtc;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using TouchTracking;
 
 namespace MagicTablet.View
 {
-	[XamlCompilation(XamlCompilationOptions.Compile)]
 	public partial class MainPageView : ContentPage
 	{
 		private static readonly Color ButtonBorderColor = Color.FromRgb(215, 222, 228);
@@ -59,21 +57,7 @@ namespace MagicTablet.View
 		private ActivityIndicator AI_Pro;
 
 		/// <summary>
-		/// Runs in this order because Register and SelectedPro read controls that
-		/// InitializeComponent creates.
-		/// </summary>
-		public MainPageView()
-		{
-			InitializeComponent ();
-           
-            NavigationPage.SetHasNavigationBar(this,false);
-            NavigationPage.SetHasBackButton(this, false);
-            Register();
-            SelectedPro();
-        }
-
-		/// <summary>
-		/// Builds the page in code. Every field used by Register and SelectedPro is assigned here,
+		/// Builds the page in code. Every field used by Changelocalization and ModelVisible is assigned here,
 		/// so this must run before them.
 		/// </summary>
 		private void InitializeComponent()

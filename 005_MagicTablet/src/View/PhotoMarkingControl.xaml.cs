@@ -3,6 +3,7 @@ using SkiaSharp;
 using SkiaSharp.Views.Forms;
 using System;
 using System.Threading.Tasks;
+using ToolPathLib;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 

@@ -1,6 +1,4 @@
 using System;
-using MagicTablet.Locallization;
-using MagicTablet.Locallization.Component;
 using Xamarin.Forms;
 using Xamarin.Forms.PlatformConfiguration;
 using Xamarin.Forms.PlatformConfiguration.iOSSpecific;

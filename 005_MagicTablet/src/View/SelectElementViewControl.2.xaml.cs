@@ -1,15 +1,47 @@
-using MagicTablet.Cs_Class;
 using SkiaSharp;
 using TouchTracking;
 using Xamarin.Forms;
 using Xamarin.Forms.Internals;
 using Xamarin.Forms.Xaml;
-using static MagicTablet.Cs_Class.TransfordCalculate;
 
 namespace MagicTablet.View
 {
     public partial class SelectElementViewControl : ContentView
     {
+        private Label lb_Size;
+        private ImageButton btn_SizeUp;
+        private ImageButton btn_SizeDown;
+        private Grid grd_SizeUp;
+        private Grid grd_SizeDown;
+        private Grid grd_ImageCustSize;
+        private ImageButton btnCustomWidthMinor;
+        private ImageButton btnCustomWidthPlus;
+        private ImageButton btnCustomHeighthUp;
+        private ImageButton btnCustomHeighthDown;
+        private Grid grd_SizeCustomHeUp;
+        private Grid grd_SizeCustomHdDown;
+        private Grid grd_SizeCustomWdDown;
+        private Grid grd_SizeCustomWdUp;
+        private Label lb_Rotation;
+        private ImageButton btn_90RotateUp;
+        private ImageButton btn_90RotateDown;
+        private ImageButton btn_ZeroRotateDown;
+        private Grid grd_rotatePlus;
+        private Grid grd_rotateMinor;
+        private Label lb_Reflextion;
+        private ImageButton btn_XReflectionUp;
+        private ImageButton btn_YReflection;
+        private StackLayout st_LetterSpace;
+        private Label lb_LetterSpace;
+        private ImageButton btn_LatterSpaceUp;
+        private ImageButton btn_LatterSpaceDown;
+        private Grid grd_LetterUp;
+        private Grid grd_LetterDown;
+        private Label lb_Sequence;
+        private ImageButton btn_FrontElement;
+        private ImageButton btn_BackElement;
+        private SortElementControl SortControlView;
+
         /// <summary>
         /// Touch grids are added after the buttons in the same cell, so they sit on top and receive
         /// the touches. In "gridStyle" an enabled grid is hidden and a disabled one shows as a gray

@@ -5,14 +5,11 @@ using System.Threading;
 using System.Threading.Tasks;
 using MagicTablet.Data;
 using MagicTablet.Draw.DrawUtill;
-using MagicTablet.Draw.Manager;
 using MagicTablet.Draw.Utill;
 using MagicTablet.Models;
 using MagicTablet.Services;
 
 using REDT.MK.Device;
-using REDT.MK.Device.Payload;
-using REDT.MK.Device.Status;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 
@@ -822,7 +819,7 @@ namespace MagicTablet.View
                 // The settings are saved and the tool path is built before the thread starts. The
                 // thread reads _sendDataToolPath.
                 CreateStructToolPath();
-                MarkingToolPathGo();
+                await MakeToolPathEvent();
                 LoadingActivity(false);
                 await Task.Delay(50);
                 App.IsRunThread = true;

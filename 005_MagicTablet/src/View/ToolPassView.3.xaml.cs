@@ -1,12 +1,5 @@
 using System;
 using System.Threading.Tasks;
-using ToolPathLib.Clipper;
-using ToolPathLib.EngravingPath;
-using ToolPathLib.EngravingPath.Spiral;
-using ToolPathLib.EnvelopeCalc;
-using ToolPathLib.FileData;
-using ToolPathLib.RasterData;
-using ToolPathLib.Struct;
 using REDT.MK.Device;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

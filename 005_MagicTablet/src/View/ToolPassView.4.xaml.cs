@@ -7,23 +7,15 @@ using Xamarin.Forms.Xaml;
 using MagicTablet.Controls;
 using System.Runtime.CompilerServices;
 using SkiaSharp;
-using REDT.MK.Ring.Data;
 using MagicTablet.Services;
 using MagicTablet.Data;
 using MagicTablet.Draw.Utill;
-using MagicTablet.ViewModel;
-using MagicTablet.View.Page.MenuView.OptionView;
-using MagicTablet.Draw.Rotary;
 using MagicTablet.Draw;
 using REDT.MK;
 using ToolPathLib.Plane;
 using ToolPathLib.Rotary;
-using MagicTablet.View.Page.EtcView;
 using ToolPathLib;
-using MagicTablet.View.Page.Components;
 using MagicTablet.Utill;
-using MK.Exceptions;
-using MK.Exceptions.Data;
 
 
 namespace MagicTablet.View
@@ -53,7 +45,7 @@ namespace MagicTablet.View
         /// _sendDataToolPath for sending later, and an option that matches no branch stores an
         /// empty string.
         /// </summary>
-        private async void MakeToolPathEvent(object sender, EventArgs e)
+        private async Task MakeToolPathEvent()
         {
             SKBitmap tmpBmp = ImageSave.ChangeImage(ToolPathSetBmp);
             int speed = ToolPathPostReport.GetSpeed(EngavingOptionData.Speed);
@@ -73,16 +65,15 @@ namespace MagicTablet.View
                 int inout = ToolPathPostReport.GetRotaryInOut(EngavingOptionData.InOut);
                 int finger = ToolPathPostReport.GetRotaryFinger(EngavingOptionData.Finger);
 
-                double startAngle = 0;
-                double overlab = 0;
-                int revCount = 0;
-                double rowOffset = 0;
-                double rowStart = 0;
+                float startAngle = 0;
+                float overlab = 0;
+                float revCount = 0;
+                float rowOffset = 0;
+                float rowStart = 0;
 
                 // Fills the start angle, overlap, revolution count and row offsets from the
-                // resized image; each ref value starts at zero and keeps that value if the call
-                // leaves it unset.
-                RotaryToolPath.RotaryMakeInfo(App.CreateMarkingType, resizeImage, finger, ref startAngle, ref overlab, ref revCount, ref rowOffset, ref rowStart);
+                // resized image.
+                RotaryToolPath.RotaryMakeInfo(App.CreateMarkingType, resizeImage, finger, out startAngle, out overlab, out revCount, out rowOffset, out rowStart);
                 SKBitmap flip = DrawImageUitll.IamgeFlip(resizeImage);
                 // Type 1 needs the flipped image turned by -90 degrees before path creation; type
                 // 2 uses the flipped image as it is.

@@ -1,12 +1,10 @@
 using MagicTablet.Data;
-using MagicTablet.ViewModel;
 using System.Runtime.CompilerServices;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
 namespace MagicTablet.View
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class ToolPassView : ContentPage
 	{
 		/// <summary>

@@ -8,7 +8,6 @@ using Xamarin.Forms.Xaml;
 
 namespace MagicTablet.View
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class ToolPassView : ContentPage
     {
         /// <summary>

@@ -1,9 +1,6 @@
-using MagicTablet.Control;
 using MagicTablet.Data;
-using MagicTablet.Draw.FileManager;
 using MagicTablet.Models;
 using MagicTablet.Utils;
-using MagicTablet.Utils.File_Maneger;
 using MagicTablet.View.Page;
 using REDT.MK.Device;
 using REDT.MK.Device.Bluetooth;
@@ -433,11 +430,11 @@ namespace MagicTablet.View
             // enabled, and that callback waits on it synchronously.
             if (DeviceControl.InvokeRequired && DeviceControl.SelectedDevice is BtDeviceExtension)
             {
-                DeviceControl.EnableBluetooth(() => { connect().Wait(); });
+                DeviceControl.EnableBluetooth(() => { afm().Wait(); });
             }
             else
             {
-                await connect();
+                await afm();
             }
         }
 

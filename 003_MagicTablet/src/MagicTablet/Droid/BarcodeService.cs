@@ -6,11 +6,12 @@ using ZXing;
 using ZXing.Common;
 using ZXing.Mobile;
 
+[assembly: Xamarin.Forms.Dependency(typeof(MagicTablet.Droid.BarcodeService))]
 namespace MagicTablet.Droid
 {
     public class BarcodeService : IBarcodeService
     {
-        public async Task<Stream> ConvertQR(string txt, int width, int height, int margin, int idx)
+        public async Task<byte[]> ConvertQR(string txt, int width, int height, int margin, int idx)
         {
             var QRImg = new ZXing.Mobile.BarcodeWriter()
             {
@@ -32,9 +33,7 @@ namespace MagicTablet.Droid
 
             var stream = new MemoryStream();
             qrCode.Compress(Android.Graphics.Bitmap.CompressFormat.Png, 100, stream);
-            // Rewind so the caller reads the PNG from its first byte.
-            stream.Position = 0;
-            return stream;
+            return stream.ToArray();
         }
     }
 }

@@ -7,9 +7,45 @@ namespace MagicTablet.Droid {
     ///  aapt tool from the resource data it found.  It
     ///  should not be modified by hand.
 	/// </summary>
-	[global::System.CodeDom.Compiler.GeneratedCodeAttribute("Xamarin.Android.Build.Tasks", "1.0.0.0")]
 	public partial class Resource
 	{
+		// Layout and Style: the resources MainActivity and its [Activity] attribute name
+		// (Resources/layout/Tabbar.xml, Toolbar.xml, Resources/values/styles.xml). Their ids are
+		// picked here in the layout (0x7f0c) and style (0x7f10) type ranges, which fall between
+		// Drawable (0x7f07) and Xml (0x7f11); the Android build regenerates every id.
+		public partial class Layout
+		{
+			
+			// resource value: 0x7f0c0000
+			public const int Tabbar = 2131492864;
+			
+			// resource value: 0x7f0c0001
+			public const int Toolbar = 2131492865;
+			
+			static Layout()
+			{
+				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
+			}
+			private Layout()
+			{
+			}
+		}
+		
+		public partial class Style
+		{
+			
+			// resource value: 0x7f100000
+			public const int MainTheme = 2131755008;
+			
+			static Style()
+			{
+				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
+			}
+			private Style()
+			{
+			}
+		}
+		
 		public partial class Styleable
 		{
 			

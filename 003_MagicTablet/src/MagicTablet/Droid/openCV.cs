@@ -9,6 +9,7 @@ using Xamarin.Forms;
 using ToolPathLib;
 using Point = Xamarin.Forms.Point;
 
+[assembly: Xamarin.Forms.Dependency(typeof(MagicTablet.Droid.OpenCV))]
 namespace MagicTablet.Droid
 {
     public class OpenCV : IOpenCV

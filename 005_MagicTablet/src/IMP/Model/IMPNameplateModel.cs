@@ -1,5 +1,4 @@
 using MagicTablet.IMP.Utill;
-using MagicTablet.VModel;
 using Newtonsoft.Json;
 using SkiaSharp;
 using SkiaSharp.Views.Forms;

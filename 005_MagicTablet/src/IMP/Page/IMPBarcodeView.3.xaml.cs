@@ -1,7 +1,3 @@
-using MagicTablet.BarCode;
-using MagicTablet.Common;
-using MagicTablet.DataBase;
-using MagicTablet.IMP.Common;
 using REDT.MK.Device;
 using SkiaSharp;
 using SkiaSharp.Views.Forms;
@@ -15,8 +11,6 @@ namespace MagicTablet.IMP.Page
 {
     public partial class IMPBarcodeView : ContentPage
     {
-        public DeviceControl DeviceControl { get; set; }
-
         /// <summary>
         /// Cycles the connection: closes it only if one is open, opens a fresh one, and beeps once
         /// the device reports connected. Exceptions from the device calls are not caught here, so

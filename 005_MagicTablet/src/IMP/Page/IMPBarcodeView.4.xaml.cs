@@ -1,5 +1,3 @@
-using MagicTablet.Model;
-using MagicTablet.ViewModel.Activity;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 

@@ -3,7 +3,6 @@ using MagicTablet.IMP.Utill;
 using REDT.MK;
 using REDT.MK.Device;
 using REDT.MK.Device.Bluetooth;
-using REDT.MK.Model;
 using SkiaSharp;
 using SkiaSharp.Views.Forms;
 using System;
@@ -250,9 +249,9 @@ namespace MagicTablet.IMP.Page
             // For a Bluetooth device in this state, the connect runs after the adapter is enabled;
             // the callback blocks on the task until it finishes.
             if (DeviceControl.InvokeRequired && DeviceControl.SelectedDevice is BtDeviceExtension)
-                DeviceControl.EnableBluetooth(() => { connect().Wait(); });
+                DeviceControl.EnableBluetooth(() => { ReconnectDeviceAsync().Wait(); });
             else
-                await connect();
+                await ReconnectDeviceAsync();
         }
 
         private void DeviceControl_ReadCallback(string data)

@@ -1,22 +1,13 @@
-using MagicTablet.IMP.Baseutilitys;
 using Xamarin.Forms;
 using Xamarin.Essentials;
 using System.Diagnostics;
 using Xamarin.Forms.Xaml;
-using ToolPathLib.Macro;
 using SkiaSharp;
 using SkiaSharp.Views.Forms;
-using MagicTablet.IMP.MyBaseControl.BaseLable;
-using MagicTablet.IMP.MyBaseControl.BaseViewCell;
-using MagicTablet.IMP.MyBaseControl.BaseView;
 
 
-using Color = MagicTablet.Utiltys.Color;
-using Point = MagicTablet.Utiltys.Point;
-using Size = MagicTablet.Utiltys.Size;
 using Xamarin.Forms.Internals;
 using Xamarin.Forms.PlatformConfiguration;
-using MagicTablet.IMP.Setting;
 using TouchTracking;
 
 

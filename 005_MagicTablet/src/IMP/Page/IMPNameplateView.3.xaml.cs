@@ -101,11 +101,11 @@ namespace MagicTablet.IMP.Page
             }
         }
 
-        private sealed partial class hg
+        private sealed partial class hf
         {
             internal object[] parentValues;
             internal IMPNameplateView root;
-            public hg ()
+            public hf ()
             {
             }
         }

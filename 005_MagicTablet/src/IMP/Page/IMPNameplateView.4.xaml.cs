@@ -3,40 +3,40 @@ using Xamarin.Forms.Xaml;
 using SkiaSharp;
 using SkiaSharp.Views.Forms;
 using TouchTracking;
-using ToolPath;
-using static Tool.ConvertCompany;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
-using Plugin.SharedTransitions;
-using MagicTablet.Common;
-using MagicTablet.That;
-using MagicTablet.Common.Base;
 using System.Net.Http;
 using Newtonsoft.Json.Linq;
-using MagicTablet.That.Service.GraceService;
-using MagicTablet.IMP.ViewModel.PageVM;
-using MagicTablet.IMP.Page.View;
 using MagicTablet.View;
+using MagicTablet.Utils;
 
 namespace MagicTablet.IMP.Page
 {
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class IMPNameplateView : ContentPage
     {
-        bool isPort = AppCode.ScreenWidth <= 768; 
+        bool isPort = App.ScreenWidth <= 768; 
         public IMPNameplateView()
         {
             InitializeComponent();
+            DeviceControl = App.DeviceControl;
+            DeviceControl.ReadCallback += DeviceControl_ReadCallback;
+            DeviceControl.DiscoveryFinished += DeviceControl_DiscoveryFinished;
+            DeviceControl.DiscoveryStarted += DeviceControl_DiscoveryStarted;
+            MemoryManager.ResourceFree += DeviceControl.Free;
+            DeviceControl.LoadBondedDevices();
+            model = App.IMPNamePlateModel;
+            BindingContext = this;
 
             // The template lambda runs once per cell the list creates, so every row gets its own
             // grid and labels; shared views here would be reparented between rows.
-            listView.ItemTemplate = new DataTemplate(() =>
+            lv_SerialList.ItemTemplate = new DataTemplate(() =>
             {
                 var grid = new Grid();
                 // Resources must already hold impScheduleConverter when this runs, which is why
                 // InitializeComponent comes first; a missing key gives a null converter and the
                 // raw IsWork value reaches the colour binding.
-                grid.SetBinding(BackgroundColorProperty, new Binding("IsWork", converter: (Resources["impScheduleConverter"] as ImpScheduleConverter)));
+                grid.SetBinding(BackgroundColorProperty, new Binding("IsWork", converter: (Resources["impScheduleConverter"] as IMPScheduleConverter)));
                 var impCurTextLabel = new Label()
                 {
                     VerticalOptions = LayoutOptions.Center,
@@ -55,7 +55,7 @@ namespace MagicTablet.IMP.Page
                     HorizontalOptions = LayoutOptions.End,
                     VerticalTextAlignment = TextAlignment.Center,
                 };
-                impCurLabel.SetBinding(Label.TextProperty, new Binding("IsCurrent", converter: (Resources["impCurrentConverter"] as ImpCurrentConverter)));
+                impCurLabel.SetBinding(Label.TextProperty, new Binding("IsCurrent", converter: (Resources["impCurrentConverter"] as IMPCurrentConverter)));
                 impCurLabel.TextColor = Color.Black;
                 impCurLabel.FontAttributes = FontAttributes.Bold;
                 grid.Children.Add(impCurLabel);

@@ -3,12 +3,12 @@ using MagicTablet.IMP.Model;
 using MagicTablet.IMP.SerialListManager;
 using MagicTablet.IMP.Utill;
 using MagicTablet.Services;
-using MagicTablet.Util;
 using MagicTablet.ViewModels;
 using REDT.MK.Device;
 using REDT.MK.Device.Bluetooth;
 using SkiaSharp;
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using System.Threading.Tasks;
@@ -20,6 +20,12 @@ namespace MagicTablet.IMP.Page
 {
     public partial class IMPNameplateView : ContentPage
     {
+        public IMPNameplateModel model { get; set; }
+        public DeviceControl DeviceControl { get; set; }
+        private int CurrentIdx;
+        private int LastMarkingIdx;
+        private List<IMPNameplateItem> bitmapCollection = new List<IMPNameplateItem>();
+
         private void RatioWorkTable()
         {
             grd_WorkTable.RowDefinitions[0].Height = 0;
@@ -117,7 +123,7 @@ namespace MagicTablet.IMP.Page
                     SKBitmap bmp = null;
                     if (item.ModeType == 0)
                     {
-                        bmp = IMPDrawText.CreateTextHorizon(item.TextForm, item.Font, TextStyle.Nomal, (int)(item.width * RatioWidht), (int)(item.height * RatioHeight), item.Space);
+                        bmp = IMPDrawText.CreateTextHorizon(item.TextForm, item.Font, TextStyle.Nomal, (int)(item.width * RatioWidht), (int)(item.height * RatioHeight), item.Space, 0, true, true);
                         bitmapCanvas.DrawBitmap(bmp, item.Matrix.TransX * RatioWidht, item.Matrix.TransY * RatioHeight);
                     }
                     else if (item.ModeType == 2)
@@ -129,7 +135,7 @@ namespace MagicTablet.IMP.Page
                         {
                             model.MarkingList[CurrentIdx].IsWork = 1;
                             LastMarkingIdx = CurrentIdx;
-                            bmp = IMPDrawText.CreateTextHorizon(model.MarkingList[CurrentIdx].WorkText, item.Font, TextStyle.Nomal, (int)(item.width * RatioWidht), (int)(item.height * RatioHeight), item.Space);
+                            bmp = IMPDrawText.CreateTextHorizon(model.MarkingList[CurrentIdx].WorkText, item.Font, TextStyle.Nomal, (int)(item.width * RatioWidht), (int)(item.height * RatioHeight), item.Space, 0, true, true);
                             bitmapCanvas.DrawBitmap(bmp, item.Matrix.TransX * RatioWidht, item.Matrix.TransY * RatioHeight);
                         }
                     }
@@ -183,6 +189,19 @@ namespace MagicTablet.IMP.Page
                 return;
             }
             await this.ConnectDeviceAsync();
+        }
+
+        private async Task ConnectDeviceAsync()
+        {
+            if (DeviceControl.IsConnected)
+            {
+                await DeviceControl.DisConnectAsync();
+            }
+            await DeviceControl.ConnectAsync();
+            if (DeviceControl.IsConnected)
+            {
+                DeviceControl.Write(MachineCommand.Beep1);
+            }
         }
 
         private void DeviceControl_ReadCallback(string data)

@@ -6,7 +6,6 @@ using SkiaSharp;
 using ToolPathLib;
 using MagicTablet.IMP.Model;
 using ToolPathLib.Drawing;
-using ToolPathLib.Enums;
 using REDT.MK.Device;
 using System.Threading.Tasks;
 

@@ -1,5 +1,4 @@
 using MagicTablet.Utill;
-using MagicTablet.VModel;
 using Newtonsoft.Json;
 using SkiaSharp;
 using SkiaSharp.Views.Forms;
@@ -12,15 +11,8 @@ using MagicTablet.IMP.Model;
 
 namespace MagicTablet.IMP.Page
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
-    [XamlFilePath("IMP\\Page\\IMPSerialView.xaml")]
     public partial class IMPSerialView : ContentPage
     {
-        public IMPSerialView()
-        {
-            InitializeComponent();
-        }
-
         /// <summary>
         /// Builds the row template for the marking job list. Each call of the factory makes a fresh
         /// grid and labels, so rows never share views.
@@ -31,8 +23,8 @@ namespace MagicTablet.IMP.Page
             {
                 var grid = new Grid();
                 // The background follows IsWork through the "impScheduleConverter" resource. The
-                // converter is looked up when the template is built, so a missing key fails here
-                // rather than at bind time.
+                // converter is looked up when the template is built; a missing key leaves the
+                // binding without one.
                 grid.SetBinding(VisualElement.BackgroundColorProperty,
                     new Binding("IsWork", BindingMode.TwoWay, FindConverter("impScheduleConverter")));
 
@@ -65,18 +57,6 @@ namespace MagicTablet.IMP.Page
                 return new ViewCell { View = grid };
             });
         }
-
-        /// <summary>
-        /// The page's own resources are checked first and the application resources are the
-        /// fallback. A key missing from both makes the application indexer throw, and a value that
-        /// is not an IValueConverter fails the cast.
-        /// </summary>
-        IValueConverter FindConverter(string key)
-        {
-            if (Resources != null && Resources.TryGetValue(key, out object value))
-                return (IValueConverter)value;
-            return (IValueConverter)Application.Current.Resources[key];
-        }
     }
     /// <summary>
     /// Maps a job's IsWork state to a row colour: 0 is transparent, 1 is light blue, and any other
@@ -100,6 +80,20 @@ namespace MagicTablet.IMP.Page
         {
             // Colours are never written back, so the TwoWay binding on the row background has no
             // effect in the reverse direction.
+            return null;
+        }
+    }
+    /// <summary>
+    /// Gives the marker of the row that is marked next (IsCurrent); other rows show none.
+    /// </summary>
+    public class IMPCurrentConverter : IValueConverter
+    {
+        public object Convert(object value, Type targetType, object parameter, System.Globalization.CultureInfo culture)
+        {
+            return value is bool isCurrent && isCurrent ? "◀" : "";
+        }
+        public object ConvertBack(object value, Type targetType, object parameter, System.Globalization.CultureInfo culture)
+        {
             return null;
         }
     }

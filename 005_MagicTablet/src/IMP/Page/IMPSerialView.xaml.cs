@@ -405,11 +405,11 @@ namespace MagicTablet.IMP.Page
             // the enable callback and blocks that callback until it completes.
             if (DeviceControl.InvokeRequired && DeviceControl.SelectedDevice is BtDeviceExtension)
             {
-                DeviceControl.EnableBluetooth(() => ConnectFunction().Wait());
+                DeviceControl.EnableBluetooth(() => ReconnectAsync().Wait());
             }
             else
             {
-                await ConnectFunction();
+                await ReconnectAsync();
             }
         }
 

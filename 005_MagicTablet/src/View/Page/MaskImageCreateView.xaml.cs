@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Reflection;
 using System.Threading.Tasks;
 using System.Windows.Input;
-using MagicTablet.View.Layout;
 using MagicTablet.ViewModels;
 using SkiaSharp;
 using SkiaSharp.Views.Forms;

@@ -1,0 +1,27 @@
+using System;
+using Android.Runtime;
+
+namespace Org.Opencv.Core {
+
+	// Metadata.xml XPath class reference: path="/api/package[@name='org.opencv.core']/class[@name='TermCriteria']"
+	[global::Android.Runtime.Register ("org/opencv/core/TermCriteria", DoNotGenerateAcw=true)]
+	public class TermCriteria : global::Java.Lang.Object {
+
+		internal static IntPtr java_class_handle;
+		internal static IntPtr class_ref {
+			get {
+				return JNIEnv.FindClass ("org/opencv/core/TermCriteria", ref java_class_handle);
+			}
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (TermCriteria); }
+		}
+
+		protected TermCriteria (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}
