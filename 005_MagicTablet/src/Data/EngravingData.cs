@@ -351,23 +351,19 @@ namespace MagicTablet.Data
 			}
 		}
 
-        /// <summary>
-        /// Mapping is inverted: OFF gives 1 and ON gives 0.
-        /// </summary>
         public static int GetRotaryMode(RotaryMode Rotary)
         {
             if (Rotary == RotaryMode.OFF)
             {
-                return 1;
+                return 0;
             }
             else
             {
-                return 0;
+                return 1;
             }
         }
         /// <summary>
-        /// Here 1 maps to ON, the opposite of GetRotaryMode; a value saved with GetRotaryMode and
-        /// read back here flips state, e.g. OFF gives 1, which becomes ON.
+        /// 1 maps to ON, as GetRotaryMode stores it.
         /// </summary>
         public static RotaryMode SetRotaryMode(int Rotary)
         {

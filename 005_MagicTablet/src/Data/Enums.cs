@@ -39,10 +39,7 @@ namespace MagicTablet.Data
         Hatching = 2,
         OutlineHatching = 3,
         PhotoMarking = 4,
-        Fill,
-        Crosshatching,
-        SpiralIn,
-        SpiralOut
+        Fill
     }
 
     /// <summary>
