@@ -5,11 +5,14 @@ using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Linq;
+using System.Runtime.InteropServices;
 using System.Threading;
 using System.Threading.Tasks;
 using Xamarin.Forms;
 using Xamarin.Forms.Internals;
+using MagicTablet;
+using MagicTablet.Services;
+using ToolPathLib;
 
 namespace FormsHost
 {
@@ -48,13 +51,10 @@ namespace FormsHost
         /// <summary>Uris the app opened (Device.OpenUri).</summary>
         public static List<Uri> OpenedUris { get; } = new List<Uri>();
 
-        /// <summary>True once the app quit (Application.Quit).</summary>
-        public static bool HasQuit => quit.IsSet;
-
         /// <summary>The page on the screen: the top modal page or the main page, inside its NavigationPage.</summary>
         public static Page CurrentPage => Invoke(() =>
         {
-            Page page = modals.Count > 0 ? modals[modals.Count - 1] : mainPage;
+            Page page = Top();
             while (page is NavigationPage navigation)
                 page = navigation.CurrentPage;
             return page;
@@ -71,6 +71,11 @@ namespace FormsHost
             Device.SetIdiom(TargetIdiom.Tablet);
             DependencyService.RegisterSingleton<ISystemResourcesProvider>(new SystemResourcesProvider());
             DependencyService.RegisterSingleton<IDeserializer>(new Deserializer());
+            // The platform services that the Android head provides; OpenCV's runtime here is for x64 only.
+            DependencyService.Register<IPhotoLibrary, PhotoLibrary>();
+            DependencyService.Register<IBarcodeService, BarcodeService>();
+            if (RuntimeInformation.ProcessArchitecture == Architecture.X64)
+                DependencyService.Register<IOpenCV, OpenCvService>();
             MessagingCenter.Subscribe<Page, AlertArguments>(subscriber, Page.AlertSignalName, (page, args) =>
             {
                 Alerts.Add(args);
@@ -119,7 +124,7 @@ namespace FormsHost
                     Lay(mainPage);
                 app.SendStart();
                 if (mainPage != null)
-                    ((IPageController)mainPage).SendAppearing();
+                    Appear(mainPage);
             });
         }
 
@@ -163,21 +168,26 @@ namespace FormsHost
                 ((IPageController)mainPage).SendDisappearing();
             mainPage = application.MainPage;
             if (mainPage != null)
-                Show(mainPage);
+            {
+                Lay(mainPage);
+                Appear(mainPage);
+            }
         }
 
         static void OnModalPushed(object sender, ModalPushedEventArgs e)
         {
             ((IPageController)Top())?.SendDisappearing();
             modals.Add(e.Modal);
-            Show(e.Modal);
+            Lay(e.Modal);
+            Appear(e.Modal);
         }
 
         static void OnModalPopped(object sender, ModalPoppedEventArgs e)
         {
             modals.Remove(e.Modal);
             ((IPageController)e.Modal).SendDisappearing();
-            ((IPageController)Top())?.SendAppearing();
+            if (Top() != null)
+                Appear(Top());
         }
 
         static void OnPushed(object sender, NavigationEventArgs e)
@@ -189,7 +199,7 @@ namespace FormsHost
                 return;
             if (stack.Count > 1)
                 ((IPageController)stack[stack.Count - 2]).SendDisappearing();
-            ((IPageController)e.Page).SendAppearing();
+            Appear(e.Page);
         }
 
         static void OnPopped(object sender, NavigationEventArgs e)
@@ -197,7 +207,7 @@ namespace FormsHost
             NavigationPage navigation = (NavigationPage)sender;
             ((IPageController)e.Page).SendDisappearing();
             if (navigation == Top())
-                ((IPageController)navigation.CurrentPage).SendAppearing();
+                Appear(navigation.CurrentPage);
         }
 
         static void OnPoppedToRoot(object sender, NavigationEventArgs e)
@@ -206,15 +216,20 @@ namespace FormsHost
             foreach (Page page in ((PoppedToRootEventArgs)e).PoppedPages)
                 ((IPageController)page).SendDisappearing();
             if (navigation == Top())
-                ((IPageController)navigation.CurrentPage).SendAppearing();
+                Appear(navigation.CurrentPage);
         }
 
         static Page Top() => modals.Count > 0 ? modals[modals.Count - 1] : mainPage;
 
-        static void Show(Page page)
+        /// <summary>The page appears once it is drawn: on the next pass of the UI thread, if it is still on the screen.</summary>
+        static void Appear(Page page)
         {
-            Lay(page);
-            ((IPageController)page).SendAppearing();
+            ui.Enqueue(() =>
+            {
+                Page top = Top();
+                if (page == top || (top is NavigationPage navigation && navigation.CurrentPage == page))
+                    ((IPageController)page).SendAppearing();
+            });
         }
 
         /// <summary>

@@ -17,7 +17,6 @@ namespace FormsHost
     internal sealed class PlatformServices : IPlatformServices
     {
         readonly UiThread ui;
-        UserStore store;
 
         public PlatformServices(UiThread ui)
         {
@@ -34,7 +33,20 @@ namespace FormsHost
 
         public Ticker CreateTicker() => new FrameTicker(ui);
 
-        public Assembly[] GetAssemblies() => AppDomain.CurrentDomain.GetAssemblies();
+        /// <summary>
+        /// The loaded assemblies and, as on Android where the app's assemblies are all loaded at its start, every
+        /// assembly beside them that they reference (so DependencyService finds the [assembly: Dependency] of each).
+        /// </summary>
+        public Assembly[] GetAssemblies()
+        {
+            var pending = new System.Collections.Generic.Queue<Assembly>(AppDomain.CurrentDomain.GetAssemblies());
+            while (pending.Count > 0)
+                foreach (AssemblyName name in pending.Dequeue().GetReferencedAssemblies())
+                    if (File.Exists(Path.Combine(AppContext.BaseDirectory, name.Name + ".dll")) &&
+                        Array.TrueForAll(AppDomain.CurrentDomain.GetAssemblies(), a => a.GetName().Name != name.Name))
+                        pending.Enqueue(Assembly.Load(name));
+            return AppDomain.CurrentDomain.GetAssemblies();
+        }
 
         public string GetHash(string input) => GetMD5Hash(input);
 
@@ -67,7 +79,8 @@ namespace FormsHost
         public Task<Stream> GetStreamAsync(Uri uri, CancellationToken cancellationToken) =>
             throw new NotSupportedException("No network here: " + uri);
 
-        public IIsolatedStorageFile GetUserStoreForApplication() => store ?? (store = new UserStore());
+        /// <summary>The store in the data folder as it is now (a run may point LocalApplicationData elsewhere).</summary>
+        public IIsolatedStorageFile GetUserStoreForApplication() => new UserStore();
 
         public void OpenUriAction(Uri uri) => Host.OpenedUris.Add(uri);
 
