@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
@@ -34,6 +35,16 @@ namespace MagicTablet.Tests
         public static List<(double A, double X, double Z)> G01Moves(string commands) =>
             Regex.Matches(commands, @"G01A(-?[\d.]+) X(-?[\d.]+) Z(-?[\d.]+)")
                 .Select(m => (Num(m.Groups[1].Value), Num(m.Groups[2].Value), Num(m.Groups[3].Value))).ToList();
+
+        /// <summary>How far a pixel point lies from the border pixels of a block drawn by Blocks.</summary>
+        public static double EdgeDistance(double x, double y, SKRectI block)
+        {
+            double left = block.Left, right = block.Right - 1, top = block.Top, bottom = block.Bottom - 1;
+            if (x >= left && x <= right && y >= top && y <= bottom)
+                return new[] { x - left, right - x, y - top, bottom - y }.Min();
+            double dx = Math.Max(Math.Max(left - x, x - right), 0), dy = Math.Max(Math.Max(top - y, y - bottom), 0);
+            return Math.Sqrt(dx * dx + dy * dy);
+        }
 
         private static double Num(string s) => double.Parse(s, CultureInfo.InvariantCulture);
     }

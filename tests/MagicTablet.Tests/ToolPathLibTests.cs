@@ -1,5 +1,12 @@
+using System;
+using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
+using System.Runtime.InteropServices;
+using System.Threading;
+using System.Threading.Tasks;
+using FormsHost;
+using MagicTablet.IMP.Utill;
 using SkiaSharp;
 using ToolPathLib;
 using ToolPathLib.IMP;
@@ -7,6 +14,7 @@ using ToolPathLib.Plane;
 using ToolPathLib.Rotary;
 using Xamarin.Forms;
 using Xunit;
+using ZXing;
 
 namespace MagicTablet.Tests
 {
@@ -18,6 +26,17 @@ namespace MagicTablet.Tests
         public ToolPathLibTests()
         {
             CultureInfo.CurrentCulture = CultureInfo.InvariantCulture;
+            Host.Init();
+        }
+
+        /// <summary>A test of a job that needs IOpenCV: the host registers it only where OpenCV's runtime exists (x64).</summary>
+        public sealed class OpenCvFactAttribute : FactAttribute
+        {
+            public OpenCvFactAttribute()
+            {
+                if (RuntimeInformation.ProcessArchitecture != Architecture.X64)
+                    Skip = "OpenCV's runtime (OpenCvSharp4.official.runtime.linux-x64) exists for x64 only";
+            }
         }
 
         [Fact]
@@ -97,6 +116,115 @@ namespace MagicTablet.Tests
 
             var plate = Drawn.Blocks(12, 8, new SKRectI(9, 0, 12, 4));
             Assert.Equal(2, IMPToolPath.CalculatorOneNOne(plate));
+        }
+
+        [Fact]
+        public void PhotoDotsComeOutCentredScaledByGapAndAllBeforeTheTail()
+        {
+            var bmp = Drawn.Blocks(8, 4, new SKRectI(0, 1, 8, 2));
+            var sent = new List<string>();
+            var done = new ManualResetEventSlim();
+
+            var photo = Host.Invoke(() => new PhotoMarkingCreate(bmp, 2.5f, 60, 26, new Point(), new Size(), 0, out string header));
+            photo.SendDataEvent += (sender, e) =>
+            {
+                sent.Add(sender.ToString());
+                if (sender.ToString().EndsWith("!VO;!BP1;"))
+                    done.Set();
+            };
+            Assert.True(done.Wait(TimeSpan.FromSeconds(10)));
+            photo.timer.Stop();
+
+            string commands = string.Concat(sent);
+            Assert.EndsWith("!VO;!BP1;", commands);
+            var dots = Drawn.ZzMoves(commands).Where(m => m.Z == 60).ToList();
+            Assert.Equal(new double[] { -10, -7, -5, -2, 0, 2, 5, 7 }, dots.Select(m => m.X).OrderBy(v => v));
+            Assert.All(dots, m => Assert.Equal(-2, m.Y));
+        }
+
+        [OpenCvFact]
+        public async Task FlatOutlineAndSingleLineFollowTheDrawnShape()
+        {
+            var block = new SKRectI(10, 10, 50, 30);
+            ToolPathCreate.MakeMarkingSizeCalculator(Drawn.Blocks(60, 40, block), 1, out Point left, out Size drawSize);
+
+            string outline = await ToolPathCreate.SendOutLineNSingle(Drawn.Blocks(60, 40, block), 1, 1.5f, 100, 26, left, drawSize, true, 0);
+            var edge = Drawn.ZzMoves(outline).Where(m => m.Z == 100).ToList();
+            Assert.True(edge.Count >= 4);
+            Assert.All(edge, m => Assert.True(Drawn.EdgeDistance(m.X + 30, m.Y + 20, block) <= 1.5, $"{m}"));
+
+            string single = await ToolPathCreate.SendOutLineNSingle(Drawn.Blocks(60, 40, block), 1, 1.5f, 100, 26, left, drawSize, false, 0);
+            var line = Drawn.ZzMoves(single).Where(m => m.Z == 100).ToList();
+            Assert.NotEmpty(line);
+            Assert.All(line, m => Assert.True(m.X + 30 > 10 && m.X + 30 < 50 && Math.Abs(m.Y + 20 - 20) <= 3, $"{m}"));
+            Assert.EndsWith("!VO;!BP1;", single);
+        }
+
+        [OpenCvFact]
+        public async Task FlatOutlineHatchingFillsThenCutsTheEdge()
+        {
+            var block = new SKRectI(10, 10, 50, 30);
+            var bmp = Drawn.Blocks(60, 40, block);
+            ToolPathCreate.MakeMarkingSizeCalculator(bmp, 1, out Point left, out Size drawSize);
+
+            string commands = await ToolPathCreate.SendOutLineHatching(bmp, 1, 1.5f, 0.1f, 100, 26, left, drawSize, 0);
+
+            var atDepth = Drawn.ZzMoves(commands).Where(m => m.Z == 100).Select(m => (X: m.X + 30, Y: m.Y + 20)).ToList();
+            Assert.All(atDepth, m => Assert.True(Drawn.EdgeDistance(m.X, m.Y, block) <= 1.5 || block.Contains((int)m.X, (int)m.Y), $"{m}"));
+            Assert.Contains(atDepth, m => m.Y == 15);
+            Assert.Contains(atDepth, m => m.Y == 29);
+            Assert.EndsWith("!VO;!BP1;", commands);
+        }
+
+        [OpenCvFact]
+        public async Task RotaryOutlineFollowsTheDrawnShape()
+        {
+            var block = new SKRectI(5, 5, 15, 15);
+            var bmp = Drawn.Blocks(40, 20, block);
+            RotaryToolPath.RotaryMakeInfo(1, bmp, 1, out float x, out float a, out float i, out float j, out float onePixel);
+
+            string commands = await RotaryToolPath.RotoryOutNSinglePathCreate(1, bmp, 1.5f, 20, onePixel, x, a, i, j, 1, 1, 26, 0.5f, true, false);
+
+            Assert.StartsWith("!CL1;!VB1,1;\r\nD20\r\n", commands);
+            var edge = Drawn.G01Moves(commands).Where(m => m.Z == 0.5).ToList();
+            Assert.True(edge.Count >= 4);
+            Assert.All(edge, m => Assert.True(Drawn.EdgeDistance(20 - m.X * 50, 10 - m.A / 9, block) <= 1.5, $"{m}"));
+        }
+
+        [OpenCvFact]
+        public async Task ImpOutlineScalesEveryContourAndLiftsFromWhereTheLastOneEnded()
+        {
+            var blocks = new[] { new SKRectI(20, 15, 50, 45), new SKRectI(70, 15, 100, 45) };
+
+            string commands = await IMPToolPath.MakeoutNsingle(Drawn.Blocks(120, 60, blocks), 20, 60, 0, true, 2, true);
+
+            var moves = Drawn.ZzMoves(commands);
+            Assert.All(moves.Where(m => m.Z == 60), m =>
+            {
+                double px = (m.X + 120) / 2, py = (m.Y + 60) / 2;
+                bool frame = px <= 1.5 || px >= 117.5 || py <= 1.5 || py >= 57.5;
+                Assert.True(frame || blocks.Any(b => Drawn.EdgeDistance(px, py, b) <= 1.5), $"{m}");
+            });
+            var lifts = 0;
+            for (int k = 1; k < moves.Count; k++)
+                if (moves[k].Z == 0 && moves[k - 1].Z == 60)
+                {
+                    Assert.Equal((moves[k - 1].X, moves[k - 1].Y), (moves[k].X, moves[k].Y));
+                    lifts++;
+                }
+            Assert.True(lifts >= 2);
+        }
+
+        [Fact]
+        public async Task ImpBarcodeImageDecodesBackToItsText()
+        {
+            SKBitmap qr = await Host.Invoke(() => IMPDrawBarCode.CreateBarCode("MT-0042", 0, 0, 120, 120));
+            SKBitmap code128 = await Host.Invoke(() => IMPDrawBarCode.CreateBarCode("MT-0042", 1, 0, 300, 80));
+
+            Result Decode(SKBitmap bmp) => new BarcodeReaderGeneric().Decode(new RGBLuminanceSource(
+                bmp.Pixels.Select(c => (byte)((c.Red + c.Green + c.Blue) / 3)).ToArray(), bmp.Width, bmp.Height, RGBLuminanceSource.BitmapFormat.Gray8));
+            Assert.Equal(("MT-0042", BarcodeFormat.QR_CODE), (Decode(qr).Text, Decode(qr).BarcodeFormat));
+            Assert.Equal(("MT-0042", BarcodeFormat.CODE_128), (Decode(code128).Text, Decode(code128).BarcodeFormat));
         }
     }
 }
