@@ -34,6 +34,7 @@ namespace MagicTablet.View
                 // State must be saved first, because killing the process ends it without running
                 // any later code or shutdown handlers.
                 App.SaveSateValues();
+                await Xamarin.Forms.Application.Current.SavePropertiesAsync();
 
                 Process.GetCurrentProcess().Kill();
             }

@@ -16,6 +16,7 @@ using Xamarin.Forms.PlatformConfiguration.iOSSpecific;
 using Xamarin.Forms.Xaml;
 using MagicTablet.Services;
 using ToolPathLib;
+using ToolPathLib.IMP;
 using MagicTablet.Utils;
 
 namespace MagicTablet.IMP.Page
@@ -188,7 +189,12 @@ namespace MagicTablet.IMP.Page
 
         private async void MarkingStart(SKBitmap bmp, int step, int depth)
         {
-
+            // Barcodes are always hatched, one plunge per dark pixel. The bitmap has 19.7 pixels
+            // per unit, so one pixel is 10 machine units.
+            if (DeviceControl.IsConnected)
+            {
+                SendData(DeviceControl, IMPToolPath.MakeHatching(bmp, model.Speed, depth, step, 10, true));
+            }
         }
 
         private void sl_MoveGap_ValueChanged(object sender, ValueChangedEventArgs e)
@@ -275,6 +281,7 @@ namespace MagicTablet.IMP.Page
                 int progress, TotalProgress;
                 if (Splitdatas.Length == 2 && int.TryParse(Splitdatas[0], out progress) && int.TryParse(Splitdatas[1].Trim(';'), out TotalProgress))
                 {
+                    ps_Progress.Progress = (double)progress / TotalProgress;
                 }
 
             }

@@ -64,6 +64,7 @@ namespace MagicTablet.IMP.Page
                     View = grid
                 };
             });
+            EngraveListCreate();
         }
     }
 }

@@ -12,6 +12,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using System.Threading.Tasks;
+using ToolPathLib.IMP;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
@@ -159,10 +160,14 @@ namespace MagicTablet.IMP.Page
 
         private void DeviceControl_DiscoveryFinished()
         {
+            BlueSreach.IsVisible = false;
+            BlueSreach.IsRunning = false;
         }
 
         private void DeviceControl_DiscoveryStarted()
         {
+            BlueSreach.IsVisible = true;
+            BlueSreach.IsRunning = true;
         }
         private async void DisConnect(object sender, ItemTappedEventArgs e)
         {
@@ -264,6 +269,7 @@ namespace MagicTablet.IMP.Page
             // gives 100.
             int step = (int)(200f * model.MoveStep);
             int depth = (int)(200f * model.Depth);
+            PlateItemsCreate();
             SKBitmap bmp = await this.MakingToolPathImage();
             SKBitmap barCodeBmp = await this.MarkingBarcodeImag(1);
 
@@ -273,6 +279,34 @@ namespace MagicTablet.IMP.Page
         private async void  MarkingStart(SKBitmap bmp, SKBitmap barCodeBmp, int step, int depth)
         {
             int markingmode = model.Markingmode;
+            // Both images have 19.7 pixels per unit, so one pixel is 10 machine units. An outline
+            // or single-line text part leaves its tail to the barcode part, which then goes on in
+            // the same job without a header.
+            string CuttingData = markingmode == (int)EngravingToolPath.Hatching
+                ? IMPToolPath.MakeHatching(bmp, model.Speed, depth, step, 10, true)
+                : await IMPToolPath.MakeoutNsingle(bmp, model.Speed, depth, step, markingmode == (int)EngravingToolPath.Outline, 10, barCodeBmp == null);
+            if (barCodeBmp != null)
+            {
+                CuttingData += IMPToolPath.MakeHatching(barCodeBmp, model.Speed, depth, step, 10, CuttingData == "" || markingmode == (int)EngravingToolPath.Hatching);
+            }
+            if (DeviceControl.IsConnected)
+            {
+                SendData(DeviceControl, CuttingData);
+            }
+        }
+
+        /// <summary>
+        /// Lays the plate's parts out on the preview canvas: the common text on the upper and the
+        /// serial number on the lower half of the left 60%, the barcode on the right 40%.
+        /// </summary>
+        private void PlateItemsCreate()
+        {
+            float w = PreviewCanvas.CanvasSize.Width;
+            float h = PreviewCanvas.CanvasSize.Height;
+            bitmapCollection.Clear();
+            bitmapCollection.Add(new IMPNameplateItem { ModeType = 0, TextForm = model.CommonForm, Font = model.CommonFont, Space = model.CommonSpace, width = w * 0.6f, height = h / 2 });
+            bitmapCollection.Add(new IMPNameplateItem { ModeType = 2, Font = model.SerialFont, Space = model.SerialSpace, width = w * 0.6f, height = h / 2, Matrix = SKMatrix.CreateTranslation(0, h / 2) });
+            bitmapCollection.Add(new IMPNameplateItem { ModeType = 1, TextForm = model.BarcodeForm, CreateMode = model.BarcodeCreateMode, Space = model.BarcodeMargin, width = w * 0.4f, height = h, Matrix = SKMatrix.CreateTranslation(w * 0.6f, 0) });
         }
 
 

@@ -12,6 +12,7 @@ using System.Linq;
 using System.Text;
 using System.Threading.Tasks;
 using ToolPathLib;
+using ToolPathLib.IMP;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xamarin.Forms.PlatformConfiguration;
@@ -249,7 +250,11 @@ namespace MagicTablet.IMP.Page
 
         private async void MarkingStart(SKBitmap bmp, int step, int depth)
         {
-            string CuttingData = "";
+            // The model's marking method picks hatching, outline or single line. The plot bitmap
+            // has 197 pixels per unit, so each pixel is taken as one machine unit.
+            string CuttingData = model.Markingmode == (int)EngravingToolPath.Hatching
+                ? IMPToolPath.MakeHatching(bmp, model.Speed, depth, step, 1, true)
+                : await IMPToolPath.MakeoutNsingle(bmp, model.Speed, depth, step, model.Markingmode == (int)EngravingToolPath.Outline, 1, true);
 
             if (DeviceControl.IsConnected)
             {
@@ -297,11 +302,7 @@ namespace MagicTablet.IMP.Page
             width = model.Width * 197;
             height = model.Height * 197;
             SKBitmap OriginBitmap = null;
-            string text = model.FormText;
-            if(!isTransparent)
-            {
-                text = model.MarkingList[idx].WorkText;
-            }
+            string text = model.MarkingList[idx].WorkText;
 
             if (model.Createmode == 0)
             {

@@ -1,4 +1,7 @@
 using System;
+using MagicTablet.Data;
+using Newtonsoft.Json;
+using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
@@ -17,6 +20,10 @@ namespace MagicTablet.View.Page
 			// Builds the page from the XAML and assigns btnCopy, btnClose and lblToolPath. Those
 			// fields stay null until this runs, and it also attaches both Clicked handlers.
 			InitializeComponent();
+			// The settings ToolPassView keeps for the current marking type, read back as it reads them.
+			string saved = App.CreateMarkingType == 0 ? App.SaveToolPathFlat : App.CreateMarkingType == 1 ? App.SaveToolPathRing : App.SaveToolPathPen;
+			if (saved != null)
+				lblToolPath.Text = JsonConvert.SerializeObject(UitllTrans.ByteToStruct<EngravingDataStruct>(UitllTrans.StringToByte(saved)), Formatting.Indented);
 		}
 		#endregion // 컨스트럭터
 
@@ -28,8 +35,9 @@ namespace MagicTablet.View.Page
 		/// </summary>
 		/// <param name="sender">Event source.</param>
 		/// <param name="e">Event args.</param>
-		void btnCopy_Clicked(object sender, EventArgs e)
+		async void btnCopy_Clicked(object sender, EventArgs e)
 		{
+			await Clipboard.SetTextAsync(lblToolPath.Text);
 		}
 
 
@@ -40,6 +48,7 @@ namespace MagicTablet.View.Page
 		/// <param name="e">Event args.</param>
 		async void btnClose_Clicked(object sender, EventArgs e)
 		{
+			await Navigation.PopAsync();
 		}
 		#endregion // 이벤트 처리기
 	}
