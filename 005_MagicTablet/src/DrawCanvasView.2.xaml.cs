@@ -343,6 +343,7 @@ namespace MagicTablet
             {
                 ViewCanvasMenuVisibleHiden();
                 ChangeSelection(bitmapimage);
+                SaveRedoUndo();
             }
         }
  
@@ -380,6 +381,7 @@ namespace MagicTablet
 
             ChangeSelection(textBitmap);
             canvasView.InvalidateSurface();
+            SaveRedoUndo();
 
             grd_TextCreateOperation.IsVisible = false;
         }
@@ -461,6 +463,7 @@ namespace MagicTablet
                 m_markingdata.BitmapCollection.Add(resizingBmp);
                 ChangeSelection(resizingBmp);
                 canvasView.InvalidateSurface();
+                SaveRedoUndo();
             }
         }
 

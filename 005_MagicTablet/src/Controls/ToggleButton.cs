@@ -4,8 +4,9 @@ using Xamarin.Forms;
 namespace MagicTablet.Controls
 {
     /// <summary>
-    /// Image button with two states: it shows CheckedImage or UnCheckedImage, a tap flips Checked
-    /// while Enabled, and every change of Checked (by tap or by code) raises CheckedEvent.
+    /// Image button with two states: it shows CheckedImage or UnCheckedImage, and a tap flips Checked
+    /// while Enabled and raises CheckedEvent (a change by code raises nothing: the handlers set the
+    /// partner toggles).
     /// </summary>
     public class ToggleButton : ContentView
     {
@@ -83,6 +84,7 @@ namespace MagicTablet.Controls
                 return;
 
             Checked = !Checked;
+            CheckedEvent?.Invoke(this, EventArgs.Empty);
 
             if (Animate)
             {
@@ -95,7 +97,6 @@ namespace MagicTablet.Controls
         {
             ToggleButton button = (ToggleButton)bindable;
             button.UpdateImage();
-            button.CheckedEvent?.Invoke(button, EventArgs.Empty);
         }
 
         static void OnImageChanged(BindableObject bindable, object oldValue, object newValue)

@@ -12,13 +12,14 @@ namespace MagicTablet.Data
     }
 
     /// <summary>
-    /// Layout of a text element. Horizon is the same value as Horizontal: TouchManipulationText
-    /// tests Horizon where the drawing code tests Horizontal.
+    /// Layout of a text element. None (no transform: the text control's default toggle) is plain
+    /// horizontal text, and Horizon is the same value as Horizontal: TouchManipulationText tests
+    /// Horizon where the drawing code tests Horizontal.
     /// </summary>
     public enum TextCreatType
     {
         None,
-        Horizontal,
+        Horizontal = None,
         Horizon = Horizontal,
         Vertical,
         Circle,

@@ -65,7 +65,7 @@ namespace MagicTablet.View
 
 
             // Create bitmap the size of the display surface
-            if (saveBitmap == null)
+            if (saveBitmap == null || saveBitmap.IsEmpty)
             {
                 saveBitmap = new SKBitmap(info.Width, info.Height);
             }

@@ -35,7 +35,7 @@ namespace MagicTablet.View
 
         private void Btn_Enable_Clicked(object sender, EventArgs e)
         {
-
+            Ctl_PenMultiPoint.IsVisible = !Ctl_PenMultiPoint.IsVisible;
         }
         #endregion
         #region 事能

@@ -82,19 +82,19 @@ namespace MagicTablet.View
                 // argument, which is true for Outline.
                 if (EngavingOptionData.ToolPath == EngravingToolPath.Outline)
                 {
-                    toolPathData = await RotaryToolPath.RotoryOutNSinglePathCreate(App.CreateMarkingType, markingBmp, zClear, App.OptionSetting.RingDiameter, markLength, startX, startY, endX, endY, finger, inOut, speed, depth, true, Chk_MultiPoint.IsChecked, EngavingOptionData.GetMultiCount());
+                    toolPathData = await RotaryToolPath.RotoryOutNSinglePathCreate(App.CreateMarkingType, markingBmp, zClear, EngavingOptionData.RotaryDiameter, markLength, startX, startY, endX, endY, finger, inOut, speed, depth, true, Chk_MultiPoint.IsChecked, EngavingOptionData.GetMultiCount());
                 }
                 else if (EngavingOptionData.ToolPath == EngravingToolPath.SingleLine)
                 {
-                    toolPathData = await RotaryToolPath.RotoryOutNSinglePathCreate(App.CreateMarkingType, markingBmp, zClear, App.OptionSetting.RingDiameter, markLength, startX, startY, endX, endY, finger, inOut, speed, depth, false, Chk_MultiPoint.IsChecked, EngavingOptionData.GetMultiCount());
+                    toolPathData = await RotaryToolPath.RotoryOutNSinglePathCreate(App.CreateMarkingType, markingBmp, zClear, EngavingOptionData.RotaryDiameter, markLength, startX, startY, endX, endY, finger, inOut, speed, depth, false, Chk_MultiPoint.IsChecked, EngavingOptionData.GetMultiCount());
                 }
                 else if (EngavingOptionData.ToolPath == EngravingToolPath.Hatching)
                 {
-                    toolPathData = RotaryToolPath.RotaryHatchingCreate(App.CreateMarkingType, markingBmp, zClear, interval, App.OptionSetting.RingDiameter, markLength, startX, startY, endX, endY, finger, inOut, speed, depth, Chk_MultiPoint.IsChecked, EngavingOptionData.GetMultiCount());
+                    toolPathData = RotaryToolPath.RotaryHatchingCreate(App.CreateMarkingType, markingBmp, zClear, interval, EngavingOptionData.RotaryDiameter, markLength, startX, startY, endX, endY, finger, inOut, speed, depth, Chk_MultiPoint.IsChecked, EngavingOptionData.GetMultiCount());
                 }
                 else if (EngavingOptionData.ToolPath == EngravingToolPath.OutlineHatching)
                 {
-                    toolPathData = await RotaryToolPath.RotaryHatchingOutCreate(App.CreateMarkingType, markingBmp, zClear, interval, App.OptionSetting.RingDiameter, markLength, startX, startY, endX, endY, finger, inOut, speed, depth, Chk_MultiPoint.IsChecked, EngavingOptionData.GetMultiCount());
+                    toolPathData = await RotaryToolPath.RotaryHatchingOutCreate(App.CreateMarkingType, markingBmp, zClear, interval, EngavingOptionData.RotaryDiameter, markLength, startX, startY, endX, endY, finger, inOut, speed, depth, Chk_MultiPoint.IsChecked, EngavingOptionData.GetMultiCount());
                 }
             }
             else

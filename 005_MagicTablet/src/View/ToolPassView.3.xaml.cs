@@ -161,6 +161,7 @@ namespace MagicTablet.View
 
         private void Btn_MultiPoint_Clicked(object sender, EventArgs e)
         {
+            Ctl_RingMultiPoint.IsVisible = !Ctl_RingMultiPoint.IsVisible;
         }
 
         private void Chk_Enable_CheckedChanged(object sender, CheckedChangedEventArgs e)
@@ -182,6 +183,7 @@ namespace MagicTablet.View
 
         private void Btn_Enable_Clicked(object sender, EventArgs e)
         {
+            Ctl_PenMultiPoint.IsVisible = !Ctl_PenMultiPoint.IsVisible;
         }
 
         private void Ctl_RingMultiPoint_SelectMultiPointEvent(object sender, EventArgs e)
