@@ -94,6 +94,8 @@ namespace MagicTablet.Tests
                 Assert.NotEmpty(dots);
                 Assert.All(dots, d => Assert.True(d.Z == -99 || d.Z > 0));
                 Assert.EndsWith("!ZZ" + dots.Last().X + "," + dots.Last().Y + ",-99;\r\n!VO;!BP1;", job);
+                AppRun.Idle();
+                Assert.False(App.IsRunThread);
             }
             finally
             {
@@ -107,6 +109,9 @@ namespace MagicTablet.Tests
             AppRun.Start();
             Page canvas = OpenCanvas("grd_Flat");
             AddText(canvas, "Sign");
+            Host.PromptAnswers.Enqueue("");
+            AppRun.Tap(AppRun.Get<ImageButton>(canvas, "btn_SaveImage2"));
+            Assert.Equal(App.Localization.NameEmpty, Host.Alerts.Last().Message);
             Host.PromptAnswers.Enqueue("Mine");
             AppRun.Tap(AppRun.Get<ImageButton>(canvas, "btn_SaveImage2"));
             Assert.Equal(App.Localization.SaveSucces, Host.Alerts.Last().Message);
@@ -123,6 +128,19 @@ namespace MagicTablet.Tests
             Assert.Same(canvas, AppRun.Page);
             var text = Assert.IsType<TouchManipulationText>(Assert.Single(Elements(canvas)));
             Assert.Equal("Sign", text.InputText);
+        }
+
+        [Fact]
+        public void StampFromTheTemplateBoxIsAddedToTheCanvas()
+        {
+            AppRun.Start();
+            Page canvas = OpenCanvas("grd_Flat");
+            var box = AppRun.Get<SelectTemplateBoxControl>(canvas, "SelectTemplateBoxControl");
+
+            AppRun.Tap(Find<ImageButton>(AppRun.Get<Grid>(box, "grd_TemplateSample"), b => true));
+            AppRun.Tap(AppRun.Get<Button>(box, "btn_TemplateImageCreate"));
+
+            Assert.Single(Elements(canvas));
         }
 
         [Fact]

@@ -73,6 +73,9 @@ namespace MagicTablet.View
             var cuttingdata = sender.ToString();
             if (DeviceControl.IsConnected)
                 DeviceControl.Write(cuttingdata);
+            // The photo job ends with its tail: a new job may start.
+            if (cuttingdata.EndsWith("!VO;!BP1;"))
+                App.IsRunThread = false;
         }
         /// <summary>
         /// Sends the data one CRLF-terminated line at a time. "G1\r\nG2" is sent as "G1\r\n", then
