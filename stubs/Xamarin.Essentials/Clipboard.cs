@@ -7,8 +7,6 @@ namespace Xamarin.Essentials
     {
         static string text;
 
-        public static bool HasText => !string.IsNullOrEmpty(text);
-
         public static Task SetTextAsync(string value)
         {
             text = value;
