@@ -105,6 +105,7 @@ namespace MagicTablet
 
             NavigationPage.SetHasNavigationBar(this, false);
             NavigationPage.SetHasBackButton(this, false);
+            Appearing += DrawCanvasView_Appearing;
 
             Style imageButtonStyle = FindStyle("imageButtonStyle");
             Style separatorStyle = FindStyle("Grid_SeperatorBack");

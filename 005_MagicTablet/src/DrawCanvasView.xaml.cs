@@ -335,6 +335,8 @@ namespace MagicTablet
 
         private void DrawCanvasView_Appearing(object sender, EventArgs e)
         {
+            // Once: afterwards the background's width is the plate's, no longer the canvas area's.
+            Appearing -= DrawCanvasView_Appearing;
             Thread thread = new Thread(WorkBackImageSize);
             thread.Start();
         }

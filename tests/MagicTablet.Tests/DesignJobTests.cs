@@ -26,14 +26,17 @@ namespace MagicTablet.Tests
         [Fact]
         public void FlatTextDesignIsSentAsHatching()
         {
-            Page toolPath = ConnectedToolPathOfText("grd_Flat");
+            Page toolPath = ConnectedToolPathOfText("grd_Flat", "50x30");
             ChoosePreset(toolPath, App.Localization.Hatching);
 
             string job = Start(toolPath);
 
             Assert.StartsWith(MachineCommand.Beep1 + "!BP1;IN;!TP1;!TT5;\r\n!PM0,0;\r\n!MH", job);
             Assert.DoesNotContain("9999", job);
-            Assert.True(Drawn.ZzMoves(job).Count > 20);
+            var moves = Drawn.ZzMoves(job);
+            Assert.True(moves.Count > 20);
+            // The plate fits the design: the cut text has the proportions it has on the screen.
+            Assert.InRange(Ratio(moves.Select(m => m.X), moves.Select(m => m.Y)) / ScreenRatio(toolPath), 0.95, 1.05);
             Assert.EndsWith("\r\n!VO;!BP1;\r\n", job);
         }
 
@@ -48,12 +51,15 @@ namespace MagicTablet.Tests
 
             Assert.Equal(16, App.OptionSetting.RingDiameter);
             Assert.StartsWith(MachineCommand.Beep1 + "!CL1;!VB0,0;\r\nD16\r\n!RA3;\r\n", job);
-            Assert.True(Drawn.G01Moves(job).Count > 20);
+            var moves = Drawn.G01Moves(job);
+            Assert.True(moves.Count > 20);
+            // Around the ring (A, in degrees of a 16 mm ring) is across the screen.
+            Assert.InRange(Ratio(moves.Select(m => m.A * Math.PI * 16 / 360), moves.Select(m => m.X)) / ScreenRatio(toolPath), 0.95, 1.05);
             Assert.EndsWith("\r\n!VO;", job.TrimEnd());
         }
 
         [Fact]
-        public void PenDesignIsSentWithThePenDiameter()
+        public void PenDesignIsSentWithThePenDiameterAndItsMultiPoint()
         {
             Page toolPath = ConnectedToolPathOfText("grd_Pen");
             ChoosePreset(toolPath, App.Localization.Hatching);
@@ -63,8 +69,11 @@ namespace MagicTablet.Tests
             string job = Start(toolPath);
 
             Assert.Equal(10, App.OptionSetting.PenDiameter);
-            Assert.StartsWith(MachineCommand.Beep1 + "!CL1;!VB0,0;\r\nD10\r\n", job);
-            Assert.True(Drawn.G01Moves(job).Count > 20);
+            Assert.StartsWith(MachineCommand.Beep1 + "!CL1;!VB0,0;\r\nD10\r\n!RA2;\r\n", job);
+            var moves = Drawn.G01Moves(job);
+            Assert.True(moves.Count > 20);
+            // Along the pen (X) is across the screen, around it (A, of a 10 mm pen) down.
+            Assert.InRange(Ratio(moves.Select(m => m.X), moves.Select(m => m.A * Math.PI * 10 / 360)) / ScreenRatio(toolPath), 0.95, 1.05);
             Assert.EndsWith("\r\n!VO;", job.TrimEnd());
         }
 
@@ -85,6 +94,13 @@ namespace MagicTablet.Tests
                 Page toolPath = OpenToolPath(canvas);
                 Connect(toolPath);
                 ChoosePreset(toolPath, App.Localization.PhotoMarking);
+                // Photo Marking picked as the tool path opens the photo setup; its OK closes it.
+                AppRun.Tap(AppRun.Get<ImageButton>(toolPath, "btn_ToolPath"));
+                AppRun.Tap(Find<Button>(AppRun.Get<ToolPathSettingControl>(toolPath, "ToolPathControl"), b => Equals(b.CommandParameter, EngravingToolPath.PhotoMarking)));
+                var setup = AppRun.Get<PhotoMarkingControl>(toolPath, "ctl_PhotoMarking");
+                Assert.True(Shown(setup));
+                AppRun.Tap(AppRun.Get<ImageButton>(setup, "btn_Ok"));
+                Assert.False(Shown(setup));
 
                 string job = Start(toolPath, "!VO;!BP1;");
 
@@ -206,10 +222,10 @@ namespace MagicTablet.Tests
         }
 
         /// <summary>A fresh app, a text "T" designed from the menu entry, its tool-path page connected to the machine.</summary>
-        static Page ConnectedToolPathOfText(string menuEntry)
+        static Page ConnectedToolPathOfText(string menuEntry, string size = "30x30")
         {
             AppRun.Start();
-            Page canvas = OpenCanvas(menuEntry);
+            Page canvas = OpenCanvas(menuEntry, size);
             AddText(canvas, "T");
             Page toolPath = OpenToolPath(canvas);
             Connect(toolPath);
@@ -308,6 +324,36 @@ namespace MagicTablet.Tests
             AppRun.Idle();
             return File.ReadAllText(AppRun.MachineLog);
         }
+
+        /// <summary>Width over height of what the values span.</summary>
+        static double Ratio(IEnumerable<double> across, IEnumerable<double> down) =>
+            (across.Max() - across.Min()) / (down.Max() - down.Min());
+
+        /// <summary>Width over height of the black design as painted on the canvas the tool-path page came from.</summary>
+        static double ScreenRatio(Page toolPath)
+        {
+            var canvas = Host.Invoke(() => toolPath.Navigation.NavigationStack.OfType<DrawCanvasView>().Single());
+            using var bmp = SKBitmap.FromImage(AppRun.Get<SkiaSharp.Views.Forms.SKCanvasView>(canvas, "canvasView").LastImage);
+            var ink = new List<(double X, double Y)>();
+            for (int y = 0; y < bmp.Height; y++)
+                for (int x = 0; x < bmp.Width; x++)
+                {
+                    // Not the grey lattice nor the red selection border.
+                    SKColor c = bmp.GetPixel(x, y);
+                    if (c.Alpha > 20 && c.Red < 100)
+                        ink.Add((x, y));
+                }
+            return Ratio(ink.Select(p => p.X), ink.Select(p => p.Y));
+        }
+
+        /// <summary>Whether the element and every element around it are visible.</summary>
+        static bool Shown(Element element) => Host.Invoke(() =>
+        {
+            for (; element != null; element = element.Parent)
+                if (element is VisualElement visual && !visual.IsVisible)
+                    return false;
+            return true;
+        });
 
         static List<TouchManipulationBitmap> Elements(Page canvas) => Host.Invoke(() =>
             AppRun.Get<MarkingData>(canvas, "m_markingdata").BitmapCollection.ToList());

@@ -252,9 +252,7 @@ namespace MagicTablet.Services
                 // resize the source bitmap into the target bitmap
                 var resizedbitmap = bitmap.Resize(info, SKBitmapResizeMethod.Lanczos3);
 
-                // Rgb888x has no alpha, so the transparent fill and source alpha do not survive in
-                // the result.
-                SKBitmap paintbitmap = new SKBitmap(resizedbitmap.Width, resizedbitmap.Height, SKColorType.Rgb888x, SKAlphaType.Premul);
+                SKBitmap paintbitmap = new SKBitmap(resizedbitmap.Width, resizedbitmap.Height, SKColorType.Rgba8888, SKAlphaType.Premul);
                 using (var canvas = new SKCanvas(paintbitmap))
                 {
                     canvas.Clear();

@@ -316,8 +316,9 @@ namespace MagicTablet.View
                     // applies in both cases.
                     App.TempletLatticeWidth = diameterSize * 3.14f;
                     App.TempletLatticeHeight = widthSize;
-                    App.BackMargin = 0;
                 }
+                // Only flat plates get a back margin.
+                App.BackMargin = 0;
                 // Settings are saved before navigating, so the canvas and the next launch use the
                 // sizes just entered.
                 App.SaveSateValues();

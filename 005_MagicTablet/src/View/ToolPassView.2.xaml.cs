@@ -385,6 +385,9 @@ namespace MagicTablet.View
 
             double newWidth, newHeight;
             DrawImageUitll.BackgroundImageReSizing(imag_BackGround, 0, out newHeight, out newWidth);
+            // A pen plate nearly as tall as it is wide overflows the preview at full width, as it
+            // overflows the design canvas; a row can't be less than 0.
+            newHeight = Math.Max(0, newHeight);
             PreviewBitmap = ImageSave.ResizeImage(canvasView.CanvasSize.Width, PreviewBitmap);
             canvasView.InvalidateSurface();
             CanvasMarginTop.Height = new GridLength((int)newHeight);

@@ -90,22 +90,22 @@ namespace MagicTablet.View
                 // argument, true for outline and false for single-line.
                 if (EngavingOptionData.ToolPath == EngravingToolPath.Outline)
                 {
-                    string retStr = await RotaryToolPath.RotoryOutNSinglePathCreate(App.CreateMarkingType, skBitmap, zAxis, EngavingOptionData.RotaryDiameter, rowStart, startAngle, overlab, revCount, rowOffset, finger, inout, speed, depth, true, Chk_MultiPoint.IsChecked, EngavingOptionData.GetMultiCount());
+                    string retStr = await RotaryToolPath.RotoryOutNSinglePathCreate(App.CreateMarkingType, skBitmap, zAxis, EngavingOptionData.RotaryDiameter, rowStart, startAngle, overlab, revCount, rowOffset, finger, inout, speed, depth, true, Chk_MultiPoint.IsChecked || Chk_Enable.IsChecked, EngavingOptionData.GetMultiCount());
                     senddata = retStr;
                 }
                 else if (EngavingOptionData.ToolPath == EngravingToolPath.Single)
                 {
-                    string retStr = await RotaryToolPath.RotoryOutNSinglePathCreate(App.CreateMarkingType, skBitmap, zAxis, EngavingOptionData.RotaryDiameter, rowStart, startAngle, overlab, revCount, rowOffset, finger, inout, speed, depth, false, Chk_MultiPoint.IsChecked, EngavingOptionData.GetMultiCount());
+                    string retStr = await RotaryToolPath.RotoryOutNSinglePathCreate(App.CreateMarkingType, skBitmap, zAxis, EngavingOptionData.RotaryDiameter, rowStart, startAngle, overlab, revCount, rowOffset, finger, inout, speed, depth, false, Chk_MultiPoint.IsChecked || Chk_Enable.IsChecked, EngavingOptionData.GetMultiCount());
                     senddata = retStr;
                 }
                 else if (EngavingOptionData.ToolPath == EngravingToolPath.Hatching)
                 {
-                    senddata = RotaryToolPath.RotaryHatchingCreate(App.CreateMarkingType, skBitmap, zAxis, interval, EngavingOptionData.RotaryDiameter, rowStart, startAngle, overlab, revCount, rowOffset, finger, inout, speed, depth, Chk_MultiPoint.IsChecked, EngavingOptionData.GetMultiCount());
+                    senddata = RotaryToolPath.RotaryHatchingCreate(App.CreateMarkingType, skBitmap, zAxis, interval, EngavingOptionData.RotaryDiameter, rowStart, startAngle, overlab, revCount, rowOffset, finger, inout, speed, depth, Chk_MultiPoint.IsChecked || Chk_Enable.IsChecked, EngavingOptionData.GetMultiCount());
 
                 }
                 else if (EngavingOptionData.ToolPath == EngravingToolPath.OutlineHatching)
                 {
-                    string retStr = await RotaryToolPath.RotaryHatchingOutCreate(App.CreateMarkingType, skBitmap, zAxis, interval, EngavingOptionData.RotaryDiameter, rowStart, startAngle, overlab, revCount, rowOffset, finger, inout, speed, depth, Chk_MultiPoint.IsChecked, EngavingOptionData.GetMultiCount());
+                    string retStr = await RotaryToolPath.RotaryHatchingOutCreate(App.CreateMarkingType, skBitmap, zAxis, interval, EngavingOptionData.RotaryDiameter, rowStart, startAngle, overlab, revCount, rowOffset, finger, inout, speed, depth, Chk_MultiPoint.IsChecked || Chk_Enable.IsChecked, EngavingOptionData.GetMultiCount());
                     senddata = retStr;
                 }
             }

@@ -452,6 +452,9 @@ namespace MagicTablet.View
         private void BluetoothControl_ReadCallback(string data)
         {
             var bytes = System.Text.Encoding.UTF8.GetBytes(data);
+            // The running photo job paces its stream by the replies and stops on "NS0".
+            if (App.IsRunThread && EngavingOptionData.ToolPath == EngravingToolPath.PhotoMarking)
+                create?.IntervalControl(data);
             // A "!NP" reply has the form "!NP<total>,<remain>;", for example "!NP120,45;" gives
             // total 120 and remain 45; the parsed numbers are not stored anywhere.
             if (data.Contains("!NP"))
