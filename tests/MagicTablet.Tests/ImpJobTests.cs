@@ -2,10 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Runtime.Serialization;
 using System.Text.RegularExpressions;
 using System.Threading;
-using System.Xml;
 using FormsHost;
 using MagicTablet.IMP.Model;
 using MagicTablet.IMP.Page;
@@ -22,18 +20,14 @@ namespace MagicTablet.Tests
     /// </summary>
     public class ImpJobTests
     {
-        /// <summary>
-        /// Starts the app as set up for the IMP machine (the settings page offers the other two products only, so an
-        /// IMP tablet has product 2 in its stored properties) and opens the menu entry.
-        /// </summary>
+        /// <summary>Starts the app, chooses the IMP machine (product 2) in Setup and opens the menu entry.</summary>
         static ContentPage OpenImpPage(string menuEntry)
         {
-            string folder = Directory.CreateTempSubdirectory("magictablet-").FullName;
-            Directory.CreateDirectory(Path.Combine(folder, "IsolatedStorage"));
-            using (Stream store = File.Create(Path.Combine(folder, "IsolatedStorage", "PropertyStore.forms")))
-            using (XmlDictionaryWriter writer = XmlDictionaryWriter.CreateBinaryWriter(store))
-                new DataContractSerializer(typeof(Dictionary<string, object>)).WriteObject(writer, new Dictionary<string, object> { ["Product"] = 2 });
-            AppRun.Start(folder);
+            AppRun.Start();
+            AppRun.Press(AppRun.Get<Grid>(AppRun.Page, "grd_Setting"));
+            Host.Invoke(() => AppRun.Get<Picker>(AppRun.Page, "pk_Product").SelectedIndex = 2);
+            AppRun.Tap(AppRun.Get<ImageButton>(AppRun.Page, "Btn_Apply"));
+            Assert.True(Host.Invoke(() => AppRun.Get<Grid>(AppRun.Page, menuEntry).IsVisible));
             AppRun.Press(AppRun.Get<Grid>(AppRun.Page, menuEntry));
             return (ContentPage)AppRun.Page;
         }
