@@ -79,6 +79,11 @@ namespace MagicTablet.Tests
             AppRun.Type(AppRun.Get<Entry>(page, "txt_StartRange"), "1");
             AppRun.Type(AppRun.Get<Entry>(page, "txt_EndRange"), "3");
             AppRun.Tap(AppRun.Get<Button>(page, "btn_WorkRangeSet"));
+            // This page's cursor moves on, then Home and the serial page again: the page left behind must not act.
+            AppRun.Tap(AppRun.Get<Button>(page, "btn_Next"));
+            AppRun.Tap(Host.Invoke(() => ((Grid)page.Content).Children.OfType<ImageButton>().First()));
+            AppRun.Press(AppRun.Get<Grid>(AppRun.Page, "grd_Serial"));
+            page = (IMPSerialView)AppRun.Page;
             Connect(page);
             var shown = Host.Invoke(() => ((IEnumerable<IMPMarkingList>)AppRun.Get<ListView>(page, "lv_SerialList").ItemsSource).ToList());
             Assert.Equal(new[] { "S-1", "S-2", "S-3" }, shown.Select(entry => entry.WorkText));
@@ -87,6 +92,7 @@ namespace MagicTablet.Tests
             {
                 AppRun.Tap(AppRun.Get<Button>(page, "btn_MarkingStart"));
                 Until(() => shown[i].IsWork == 2);
+                Assert.Equal(i + 1, Host.Invoke(() => shown.Count(entry => entry.IsWork == 2)));
             }
 
             string[] jobs = Jobs();

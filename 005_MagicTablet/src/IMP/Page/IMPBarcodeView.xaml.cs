@@ -262,6 +262,9 @@ namespace MagicTablet.IMP.Page
 
         private void DeviceControl_ReadCallback(string data)
         {
+            // A page that was left (Home or the back key) has no parent: the replies are for the
+            // page now shown.
+            if (Parent == null) return;
             // Device flow-control bytes 17 and 19 arrive alone on the read path and are dropped
             // before any message parsing.
             byte[] TestData = Encoding.UTF8.GetBytes(data);

@@ -211,6 +211,9 @@ namespace MagicTablet.IMP.Page
 
         private void DeviceControl_ReadCallback(string data)
         {
+            // A page that was left (Home or the back key) has no parent: the replies are for the
+            // page now shown.
+            if (Parent == null) return;
             byte[] ByteResult = Encoding.UTF8.GetBytes(data);
             
             // Replies holding the bytes 0x11 or 0x13 are dropped whole, even if they also carry a
