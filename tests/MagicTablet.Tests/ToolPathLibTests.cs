@@ -192,7 +192,7 @@ namespace MagicTablet.Tests
         }
 
         [OpenCvFact]
-        public async Task ImpOutlineScalesEveryContourAndLiftsFromWhereTheLastOneEnded()
+        public async Task ImpOutlineCutsOnlyTheStrokesAndLiftsFromWhereTheLastOneEnded()
         {
             var blocks = new[] { new SKRectI(20, 15, 50, 45), new SKRectI(70, 15, 100, 45) };
 
@@ -200,11 +200,7 @@ namespace MagicTablet.Tests
 
             var moves = Drawn.ZzMoves(commands);
             Assert.All(moves.Where(m => m.Z == 60), m =>
-            {
-                double px = (m.X + 120) / 2, py = (m.Y + 60) / 2;
-                bool frame = px <= 1.5 || px >= 117.5 || py <= 1.5 || py >= 57.5;
-                Assert.True(frame || blocks.Any(b => Drawn.EdgeDistance(px, py, b) <= 1.5), $"{m}");
-            });
+                Assert.True(blocks.Any(b => Drawn.EdgeDistance((m.X + 120) / 2, (m.Y + 60) / 2, b) <= 1.5), $"{m}"));
             var lifts = 0;
             for (int k = 1; k < moves.Count; k++)
                 if (moves[k].Z == 0 && moves[k - 1].Z == 60)

@@ -66,7 +66,7 @@ namespace ToolPathLib.IMP
                 ToolPathStr = SendOutLineNSingle(
                 DouglarsPeucker.DouglarsPeuckerData(
                 ImageConverter.DistintArray(
-                await DependencyService.Get<IOpenCV>().GetOutLineAsync(ImageConverter.Bmp2Stream(bmpResize)))), bmpResize, GapRate * NameplateMargin, GapRate * NameplateMargin, speed, depth, ZStep,  IsMakeTail);
+                await DependencyService.Get<IOpenCV>().GetOutLineAsync(ImageConverter.Bmp2Stream(MakeOutLine.OutLineMakeBmp(bmpResize))))), bmpResize, GapRate * NameplateMargin, GapRate * NameplateMargin, speed, depth, ZStep,  IsMakeTail);
             }
             else
             {
