@@ -192,7 +192,7 @@ namespace MagicTablet.Tests
         }
 
         [OpenCvFact]
-        public async Task ImpOutlineCutsOnlyTheStrokesAndLiftsFromWhereTheLastOneEnded()
+        public async Task ImpOutlineAndSingleLineCutOnlyTheStrokesAndLiftFromWhereTheLastOneEnded()
         {
             var blocks = new[] { new SKRectI(20, 15, 50, 45), new SKRectI(70, 15, 100, 45) };
 
@@ -209,6 +209,10 @@ namespace MagicTablet.Tests
                     lifts++;
                 }
             Assert.True(lifts >= 2);
+
+            string single = await IMPToolPath.MakeoutNsingle(Drawn.Blocks(120, 60, blocks), 20, 60, 0, false, 2, true);
+            Assert.All(Drawn.ZzMoves(single).Where(m => m.Z == 60), m =>
+                Assert.True(blocks.Any(b => b.Contains((int)(m.X + 120) / 2, (int)(m.Y + 60) / 2)), $"{m}"));
         }
 
         [Fact]

@@ -70,8 +70,9 @@ namespace ToolPathLib.IMP
             }
             else
             {
-                // The skeleton branch thins the image to one-pixel lines and then takes contours
-                // of that skeleton.
+                // The skeleton branch binarises the resized image as the outline branch does, thins
+                // it to one-pixel lines and then takes contours of that skeleton.
+                ImageConverter.ImageTwoValue(bmpResize);
                 SKBitmap bmpZhangSuen = await ZhangSuenUtill.ZhangSuen(ImageConverter.Bmp2Stream(bmpResize));
                 ImageConverter.ImageTwoValueZhangSuan(bmpZhangSuen);
 
