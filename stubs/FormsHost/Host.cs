@@ -33,23 +33,11 @@ namespace FormsHost
         /// <summary>Alerts shown (Page.DisplayAlert), in order.</summary>
         public static List<AlertArguments> Alerts { get; } = new List<AlertArguments>();
 
-        /// <summary>Action sheets shown (Page.DisplayActionSheet), in order.</summary>
-        public static List<ActionSheetArguments> ActionSheets { get; } = new List<ActionSheetArguments>();
-
-        /// <summary>Prompts shown (Page.DisplayPromptAsync), in order.</summary>
-        public static List<PromptArguments> Prompts { get; } = new List<PromptArguments>();
-
         /// <summary>Answers to the next alerts that have an accept button (true: accept); none queued: cancel.</summary>
         public static ConcurrentQueue<bool> AlertAnswers { get; } = new ConcurrentQueue<bool>();
 
-        /// <summary>Buttons chosen in the next action sheets; none queued: cancel.</summary>
-        public static ConcurrentQueue<string> ActionSheetAnswers { get; } = new ConcurrentQueue<string>();
-
         /// <summary>Texts typed into the next prompts; none queued: cancel (null).</summary>
         public static ConcurrentQueue<string> PromptAnswers { get; } = new ConcurrentQueue<string>();
-
-        /// <summary>Uris the app opened (Device.OpenUri).</summary>
-        public static List<Uri> OpenedUris { get; } = new List<Uri>();
 
         /// <summary>The page on the screen: the top modal page or the main page, inside its NavigationPage.</summary>
         public static Page CurrentPage => Invoke(() =>
@@ -84,15 +72,8 @@ namespace FormsHost
                     answer = queued;
                 ui.Enqueue(() => args.SetResult(answer));
             });
-            MessagingCenter.Subscribe<Page, ActionSheetArguments>(subscriber, Page.ActionSheetSignalName, (page, args) =>
-            {
-                ActionSheets.Add(args);
-                string answer = ActionSheetAnswers.TryDequeue(out string queued) ? queued : args.Cancel;
-                ui.Enqueue(() => args.SetResult(answer));
-            });
             MessagingCenter.Subscribe<Page, PromptArguments>(subscriber, Page.PromptSignalName, (page, args) =>
             {
-                Prompts.Add(args);
                 string answer = PromptAnswers.TryDequeue(out string queued) ? queued : null;
                 ui.Enqueue(() => args.SetResult(answer));
             });

@@ -82,7 +82,7 @@ namespace FormsHost
         /// <summary>The store in the data folder as it is now (a run may point LocalApplicationData elsewhere).</summary>
         public IIsolatedStorageFile GetUserStoreForApplication() => new UserStore();
 
-        public void OpenUriAction(Uri uri) => Host.OpenedUris.Add(uri);
+        public void OpenUriAction(Uri uri) { }
 
         public void StartTimer(TimeSpan interval, Func<bool> callback) => ui.StartTimer(interval, callback);
 

@@ -7,15 +7,6 @@ namespace SkiaSharp.Views.Forms
 {
     public class SKCanvasView : View
     {
-        public static readonly BindableProperty EnableTouchEventsProperty =
-            BindableProperty.Create(nameof(EnableTouchEvents), typeof(bool), typeof(SKCanvasView), false);
-
-        public bool EnableTouchEvents
-        {
-            get { return (bool)GetValue(EnableTouchEventsProperty); }
-            set { SetValue(EnableTouchEventsProperty, value); }
-        }
-
         public event EventHandler<SKPaintSurfaceEventArgs> PaintSurface;
 
         /// <summary>Pixel size of the surface: Width x Height times the display density; empty before layout.</summary>

@@ -9,24 +9,17 @@ namespace Xamarin.Essentials
         {
             get
             {
-                Size size = Device.Info.PixelScreenSize;
-                return new DisplayInfo(size.Width, size.Height, Device.Info.ScalingFactor);
+                return new DisplayInfo(Device.Info.ScalingFactor);
             }
         }
     }
 
     public readonly struct DisplayInfo
     {
-        public DisplayInfo(double width, double height, double density)
+        public DisplayInfo(double density)
         {
-            Width = width;
-            Height = height;
             Density = density;
         }
-
-        public double Width { get; }
-
-        public double Height { get; }
 
         public double Density { get; }
     }

@@ -42,7 +42,6 @@ namespace MagicTablet.Tests
                         field.SetValue(null, field.FieldType.IsValueType ? Activator.CreateInstance(field.FieldType) : null);
             });
             Host.Alerts.Clear();
-            Host.ActionSheets.Clear();
             Host.Invoke(() => Host.LoadApplication(new App()));
             Idle();
         }
