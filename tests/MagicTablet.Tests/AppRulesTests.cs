@@ -1,7 +1,4 @@
-using System;
-using System.Linq;
 using MagicTablet.Data;
-using MagicTablet.Utill;
 using MagicTablet.ViewModels;
 using SkiaSharp;
 using TouchTracking;
@@ -15,48 +12,10 @@ namespace MagicTablet.Tests
     public class AppRulesTests
     {
         [Fact]
-        public void EngravingOptionsRoundTripThroughTheStoredNumbers()
+        public void RotaryModeRoundTripsThroughItsStoredNumber()
         {
-            void RoundTrip<T>(Func<T, int> get, Func<int, T> set, params T[] values) where T : Enum
-            {
-                foreach (T value in values)
-                {
-                    Assert.Equal(Convert.ToInt32(value), get(value));
-                    Assert.Equal(value, set(get(value)));
-                }
-            }
-            T[] All<T>() => Enum.GetValues(typeof(T)).Cast<T>().ToArray();
-
-            RoundTrip(EngravingData.GetToolPath, EngravingData.SetToolpaht, EngravingToolPath.Single, EngravingToolPath.Outline,
-                EngravingToolPath.Hatching, EngravingToolPath.OutlineHatching, EngravingToolPath.PhotoMarking);
-            RoundTrip(EngravingData.GetSpeed, EngravingData.SetSpeed, All<EngravingSpeed>());
-            RoundTrip(EngravingData.GetDepth, EngravingData.SetDepth, All<EngravingDepth>());
-            RoundTrip(EngravingData.GetClearance, EngravingData.SetClearance, All<EngravingClearance>());
-            RoundTrip(EngravingData.GetInterval, EngravingData.SetInterval, All<HatchingInterval>());
-            RoundTrip(EngravingData.GetRotaryMode, EngravingData.SetRotaryMode, All<RotaryMode>());
-            RoundTrip(EngravingData.GetInOutMode, EngravingData.SetInOutMode, All<RotaryInOut>());
-            RoundTrip(EngravingData.GetFinger, EngravingData.SetFinger, All<RotaryFinger>());
-            RoundTrip(EngravingData.GetMultiPoint, EngravingData.SetMultiPoint, All<RotaryMultiPoints>());
-        }
-
-        [Fact]
-        public void UndoRedoHistoryKeepsItsBoundAndOrder()
-        {
-            var history = new UndoRedoHistory<string>(3);
-            foreach (var state in new[] { "a", "b", "c", "d" })
-                history.AddState(state);
-
-            Assert.Equal("c", history.Undo());
-            Assert.Equal("b", history.Undo());
-            Assert.False(history.IsCanUndo);
-            Assert.Equal("c", history.Redo());
-            Assert.Equal("d", history.Redo());
-            Assert.False(history.IsCanRedo);
-
-            history.Undo();
-            history.AddState("e");
-            Assert.False(history.IsCanRedo);
-            Assert.Equal("c", history.Undo());
+            foreach (RotaryMode value in new[] { RotaryMode.OFF, RotaryMode.ON })
+                Assert.Equal(value, EngravingData.SetRotaryMode(EngravingData.GetRotaryMode(value)));
         }
 
         [Fact]

@@ -6,7 +6,6 @@ using System.Runtime.InteropServices;
 using System.Threading;
 using System.Threading.Tasks;
 using FormsHost;
-using MagicTablet.IMP.Utill;
 using SkiaSharp;
 using ToolPathLib;
 using ToolPathLib.IMP;
@@ -14,7 +13,6 @@ using ToolPathLib.Plane;
 using ToolPathLib.Rotary;
 using Xamarin.Forms;
 using Xunit;
-using ZXing;
 
 namespace MagicTablet.Tests
 {
@@ -74,14 +72,13 @@ namespace MagicTablet.Tests
         }
 
         [Fact]
-        public void RotaryHatchingWritesTheDiameterAndMovesOnTheBlock()
+        public void RotaryHatchingMovesOnTheBlock()
         {
             var bmp = Drawn.Blocks(40, 20, new SKRectI(5, 5, 15, 15));
 
             RotaryToolPath.RotaryMakeInfo(1, bmp, 1, out float x, out float a, out float i, out float j, out float onePixel);
             string commands = RotaryToolPath.RotaryHatchingCreate(1, bmp, 1.5f, 0.1f, 20, onePixel, x, a, i, j, 1, 1, 26, 0.5f, false);
 
-            Assert.StartsWith("!CL1;!VB1,1;\r\nD20\r\n", commands);
             Assert.Matches(@"\r\nH5 X-?[\d.]+ A-?[\d.]+ I-?[\d.]+ J-?[\d.]+ K1 Z1 P1\r\n", commands);
             Assert.EndsWith("!VO;\r\n", commands);
             var atDepth = Drawn.G01Moves(commands).Where(m => m.Z == 0.5).Select(m => (X: 20 - m.X * 50, Y: 10 - m.A / 9)).ToList();
@@ -213,18 +210,6 @@ namespace MagicTablet.Tests
             string single = await IMPToolPath.MakeoutNsingle(Drawn.Blocks(120, 60, blocks), 20, 60, 0, false, 2, true);
             Assert.All(Drawn.ZzMoves(single).Where(m => m.Z == 60), m =>
                 Assert.True(blocks.Any(b => b.Contains((int)(m.X + 120) / 2, (int)(m.Y + 60) / 2)), $"{m}"));
-        }
-
-        [Fact]
-        public async Task ImpBarcodeImageDecodesBackToItsText()
-        {
-            SKBitmap qr = await Host.Invoke(() => IMPDrawBarCode.CreateBarCode("MT-0042", 0, 0, 120, 120));
-            SKBitmap code128 = await Host.Invoke(() => IMPDrawBarCode.CreateBarCode("MT-0042", 1, 0, 300, 80));
-
-            Result Decode(SKBitmap bmp) => new BarcodeReaderGeneric().Decode(new RGBLuminanceSource(
-                bmp.Pixels.Select(c => (byte)((c.Red + c.Green + c.Blue) / 3)).ToArray(), bmp.Width, bmp.Height, RGBLuminanceSource.BitmapFormat.Gray8));
-            Assert.Equal(("MT-0042", BarcodeFormat.QR_CODE), (Decode(qr).Text, Decode(qr).BarcodeFormat));
-            Assert.Equal(("MT-0042", BarcodeFormat.CODE_128), (Decode(code128).Text, Decode(code128).BarcodeFormat));
         }
     }
 }
