@@ -4,33 +4,27 @@ using SkiaSharp;
 namespace MagicTablet.ViewModels
 {
     /// <summary>
-    /// Turns the move of one finger into the matrix to apply to an element, after its Mode.
+    /// Turns the move of one finger into the matrix to apply to an element.
     /// </summary>
     public class TouchManipulationManager
     {
         public TouchManipulationMode Mode { get; set; }
 
         /// <summary>
-        /// One finger moves the element by the finger's move (any mode but None).
+        /// One finger moves the element by the finger's move.
         /// </summary>
         public SKMatrix OneFingerManipulate(SKPoint prevPoint, SKPoint newPoint)
         {
-            if (Mode == TouchManipulationMode.None)
-                return SKMatrix.Identity;
-
             return SKMatrix.CreateTranslation(newPoint.X - prevPoint.X, newPoint.Y - prevPoint.Y);
         }
 
         /// <summary>
         /// With a second finger held at pivotPoint, the moving finger scales and turns the element
-        /// about the pivot (ScaleRotate only): the scale is the ratio of the finger's new and
+        /// about the pivot: the scale is the ratio of the finger's new and
         /// previous distances from the pivot, the angle the turn between the two directions.
         /// </summary>
         public SKMatrix TwoFingerManipulate(SKPoint prevPoint, SKPoint newPoint, SKPoint pivotPoint)
         {
-            if (Mode != TouchManipulationMode.ScaleRotate)
-                return SKMatrix.Identity;
-
             SKPoint oldVector = prevPoint - pivotPoint;
             SKPoint newVector = newPoint - pivotPoint;
             if (oldVector.Length == 0 || newVector.Length == 0)
