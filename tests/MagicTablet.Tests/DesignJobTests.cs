@@ -160,6 +160,20 @@ namespace MagicTablet.Tests
         }
 
         [Fact]
+        public void VerticalTextShowsItsLettersApartTopToBottom()
+        {
+            AppRun.Start();
+            Page canvas = OpenCanvas("grd_Flat");
+            AddText(canvas, "ABC");
+            var line = Ink(canvas);
+            var settings = AppRun.Get<SelectTextSettingControl>(canvas, "SelectTextViewControl");
+            TapToggle(AppRun.Get<MagicTablet.Controls.ToggleButton>(settings, "tg_SelectVertical"));
+
+            // The letters stand one under another: the column is three letters of the line tall.
+            Assert.InRange(Ratio(Ink(canvas).Select(p => p.Y), line.Select(p => p.Y)), 2.9, 3.2);
+        }
+
+        [Fact]
         public void UndoAndRedoRestoreTheElementList()
         {
             AppRun.Start();
@@ -329,10 +343,22 @@ namespace MagicTablet.Tests
         static double Ratio(IEnumerable<double> across, IEnumerable<double> down) =>
             (across.Max() - across.Min()) / (down.Max() - down.Min());
 
+        static void TapToggle(MagicTablet.Controls.ToggleButton toggle)
+        {
+            Host.Invoke(() => ((TapGestureRecognizer)toggle.GestureRecognizers[0]).SendTapped(toggle));
+            AppRun.Idle();
+        }
+
         /// <summary>Width over height of the black design as painted on the canvas the tool-path page came from.</summary>
         static double ScreenRatio(Page toolPath)
         {
-            var canvas = Host.Invoke(() => toolPath.Navigation.NavigationStack.OfType<DrawCanvasView>().Single());
+            var ink = Ink(Host.Invoke(() => toolPath.Navigation.NavigationStack.OfType<DrawCanvasView>().Single()));
+            return Ratio(ink.Select(p => p.X), ink.Select(p => p.Y));
+        }
+
+        /// <summary>The black pixels of the design as painted on the canvas.</summary>
+        static List<(double X, double Y)> Ink(Page canvas)
+        {
             using var bmp = SKBitmap.FromImage(AppRun.Get<SkiaSharp.Views.Forms.SKCanvasView>(canvas, "canvasView").LastImage);
             var ink = new List<(double X, double Y)>();
             for (int y = 0; y < bmp.Height; y++)
@@ -343,7 +369,7 @@ namespace MagicTablet.Tests
                     if (c.Alpha > 20 && c.Red < 100)
                         ink.Add((x, y));
                 }
-            return Ratio(ink.Select(p => p.X), ink.Select(p => p.Y));
+            return ink;
         }
 
         /// <summary>Whether the element and every element around it are visible.</summary>

@@ -1,5 +1,6 @@
 using MagicTablet.Data;
 using System;
+using System.Linq;
 
 namespace MagicTablet.Draw.Utill
 {
@@ -37,8 +38,7 @@ namespace MagicTablet.Draw.Utill
 
             //스타일 정보
             Font.Style = SkiaSharp.SKPaintStyle.Fill;
-            // Vertical text makes MeasureText return bounds for the glyphs stacked top to bottom,
-            // which the height logic below relies on.
+            // SkiaSharp 2.x ignores the vertical flag: MeasureText returns the bounds of one line.
             Font.IsVerticalText = true;
 
             // base style정보부여
@@ -60,9 +60,9 @@ namespace MagicTablet.Draw.Utill
                 Width = TextBound.Width + Math.Abs(TextBound.Left)
             };
 
-            // On UWP the height comes from per-glyph height times the character count, and on
-            // other platforms from the measured bounds, because vertical metrics differ by
-            // platform.
+            // On UWP the height comes from per-glyph height times the character count; elsewhere
+            // the glyphs of the measured line are stacked the same way, the column as wide as the
+            // widest glyph.
             if (Xamarin.Forms.Device.RuntimePlatform == Xamarin.Forms.Device.UWP)
             {
                 //세로쓰기 조합에서 글자가 좌우로 겹칠경우 truePosition으로 구하기
@@ -72,11 +72,10 @@ namespace MagicTablet.Draw.Utill
             else
             {
                 //세로쓰기 조합에서 글자가 좌우로 겹칠경우 truePosition으로 구하기
-                float CalHeight = TextBound.Height - TextBound.Top;
-                size.Height = CalHeight;
-                // The average glyph height is the total height divided by the length. An empty
-                // InputText divides by zero, giving infinity or NaN, not an exception.
-                txtHeight = CalHeight / InputText.Length;
+                Font.GetGlyphWidths(InputText, out SkiaSharp.SKRect[] glyphBounds);
+                size.Width = glyphBounds.Select(b => b.Width + Math.Abs(b.Left)).DefaultIfEmpty().Max();
+                size.Height = TextBound.Height * InputText.Length + TextBound.Bottom / 2;
+                txtHeight = TextBound.Height;
             }
 
             // 틀어진 정도를 조정하는 축

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using MagicTablet.Data;
 using MagicTablet.Draw;
 using SkiaSharp;
@@ -195,15 +196,18 @@ namespace MagicTablet.IMP.Utill {
 					float _Width = bounds.Width + Math.Abs(bounds.Left);
 					float _Height;
 					// On UWP the vertical bounds come back as a single glyph, so the height is
-					// scaled by character count; elsewhere the bounds already cover the whole
-					// column.
+					// scaled by character count; elsewhere SkiaSharp 2.x ignores the vertical flag
+					// and measures one line, whose glyphs are stacked the same way, the column as
+					// wide as the widest glyph.
 					if (Xamarin.Forms.Device.RuntimePlatform == "UWP") {
 						_Height = bounds.Height * str.Length + (bounds.Bottom / 2.0f);
 						originTxtHeight = bounds.Height;
 					}
 					else {
-						_Height = bounds.Height - (bounds.Top);
-						originTxtHeight = _Height / str.Length;
+						paint.GetGlyphWidths(str, out SKRect[] glyphBounds);
+						_Width = glyphBounds.Select(b => b.Width + Math.Abs(b.Left)).DefaultIfEmpty().Max();
+						_Height = bounds.Height * str.Length + (bounds.Bottom / 2.0f);
+						originTxtHeight = bounds.Height;
 					}
 					originHeight = _Height;
 					//글씨 크기가 주어진 곳을 넘어가면 stop
