@@ -174,6 +174,35 @@ namespace MagicTablet.Tests
         }
 
         [Fact]
+        public void MaskCutsThePhotoOutsideItsShape()
+        {
+            AppRun.Start();
+            string photo = Path.Combine(AppRun.DataFolder, "black.png");
+            using (var bmp = Drawn.Blocks(200, 200, new SKRectI(0, 0, 200, 200)))
+            using (var file = File.Create(photo))
+                bmp.Encode(file, SKEncodedImageFormat.Png, 100);
+            Environment.SetEnvironmentVariable("MAGICTABLET_PHOTO", photo);
+            try
+            {
+                Page canvas = OpenCanvas("grd_Flat");
+                AppRun.Tap(AppRun.Get<ImageButton>(canvas, "btn_imageCreate"));
+                AppRun.Tap(Find<ImageButton>(canvas, b => Image(b) == "MaskImage.png"));
+                Page mask = AppRun.Page;
+                // The page lays out its mask samples 300 ms after it opens.
+                Thread.Sleep(500);
+                AppRun.Idle();
+                AppRun.Tap(Find<ImageButton>(AppRun.Get<Grid>(mask, "Grid_MaskSample"), b => Equals(b.CommandParameter, 0)));
+                AppRun.Tap(Find<ImageButton>(mask, b => Image(b) == "CheckApply.png"));
+
+                Assert.Equal(0, Elements(canvas).Single().Bitmap.GetPixel(0, 0).Alpha);
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("MAGICTABLET_PHOTO", null);
+            }
+        }
+
+        [Fact]
         public void UndoAndRedoRestoreTheElementList()
         {
             AppRun.Start();
