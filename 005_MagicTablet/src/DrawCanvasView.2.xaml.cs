@@ -927,8 +927,8 @@ namespace MagicTablet
         {
             if (undoRedoHistory.IsCanRedo)
             {
-                // The history state object becomes the live collection.
-                m_markingdata = undoRedoHistory.Redo();
+                // A copy of the history state becomes the live collection.
+                m_markingdata = CopyMarkingData(undoRedoHistory.Redo());
                 canvasView.InvalidateSurface();
             }
         }
@@ -937,27 +937,32 @@ namespace MagicTablet
         {
             if (undoRedoHistory.IsCanUndo)
             {
-                m_markingdata = undoRedoHistory.Undo();
+                m_markingdata = CopyMarkingData(undoRedoHistory.Undo());
                 canvasView.InvalidateSurface();
             } 
         }
 
         private void SaveRedoUndo()
         {
+            undoRedoHistory.AddState(CopyMarkingData(m_markingdata));
+        }
+
+        private MarkingData CopyMarkingData(MarkingData markingdata)
+        {
             // Each element is cloned so later edits to the canvas cannot change stored history
             // states.
             MarkingData saveList = new MarkingData();
 
 
-            for (int i = 0; i < m_markingdata.BitmapCollection.Count; i++)
+            for (int i = 0; i < markingdata.BitmapCollection.Count; i++)
             {
-                if (m_markingdata.BitmapCollection[i] is TouchManipulationText textBitmap)
+                if (markingdata.BitmapCollection[i] is TouchManipulationText textBitmap)
                 {
                     saveList.BitmapCollection.Add((TouchManipulationBitmap)textBitmap.Clone());
                 }
                 else
                 {
-                    TouchManipulationBitmap bitmap = m_markingdata.BitmapCollection[i];
+                    TouchManipulationBitmap bitmap = markingdata.BitmapCollection[i];
                     
                     // Null non-text entries are left out of the snapshot.
                     if (bitmap != null)
@@ -965,7 +970,7 @@ namespace MagicTablet
                 }
             }
 
-            undoRedoHistory.AddState(saveList);
+            return saveList;
         }
 
         private void Btn_undo_Clicked(object sender, EventArgs e)

@@ -221,6 +221,12 @@ namespace MagicTablet.Tests
             Assert.Equal(new[] { "A", "B" }, Texts(canvas));
             AppRun.Tap(AppRun.Get<ImageButton>(canvas, "Btn_Redo"));
             Assert.Equal(new[] { "A" }, Texts(canvas));
+
+            // A drag after the redo is undone like any other.
+            float before = Elements(canvas).Single().Matrix.TransX;
+            Drag(canvas, 50);
+            AppRun.Tap(AppRun.Get<ImageButton>(canvas, "Btn_undo"));
+            Assert.Equal(before, Elements(canvas).Single().Matrix.TransX);
         }
 
         [Fact]
@@ -376,6 +382,18 @@ namespace MagicTablet.Tests
         {
             Host.Invoke(() => ((TapGestureRecognizer)toggle.GestureRecognizers[0]).SendTapped(toggle));
             AppRun.Idle();
+        }
+
+        /// <summary>A finger on the middle of the one element, moved across by the given view units.</summary>
+        static void Drag(Page canvas, double across)
+        {
+            var view = AppRun.Get<SkiaSharp.Views.Forms.SKCanvasView>(canvas, "canvasView");
+            var element = Elements(canvas).Single();
+            double toView = Host.Invoke(() => view.Width / view.CanvasSize.Width);
+            var from = new Point(element.CenterX * toView, element.CenterY * toView);
+            var area = (Element)view.Parent;
+            AppRun.Touch(area, from, TouchActionType.Pressed);
+            AppRun.Touch(area, from.Offset(across, 0), TouchActionType.Moved, TouchActionType.Released);
         }
 
         /// <summary>Width over height of the black design as painted on the canvas the tool-path page came from.</summary>
