@@ -843,6 +843,7 @@ namespace MagicTablet
                             isTempletEdit = true;
 
                         OnSaveNewTempletClicked(isTempletEdit);
+                        return;
                     }
                 }
             }
