@@ -81,11 +81,7 @@ namespace MagicTablet.Tests
         public void PhotoFromTheLibraryIsStreamedDotByDotWithTheTailLast()
         {
             AppRun.Start();
-            string photo = Path.Combine(AppRun.DataFolder, "dot.png");
-            using (var bmp = Drawn.Blocks(200, 200, new SKRectI(80, 80, 120, 120)))
-            using (var file = File.Create(photo))
-                bmp.Encode(file, SKEncodedImageFormat.Png, 100);
-            Environment.SetEnvironmentVariable("MAGICTABLET_PHOTO", photo);
+            PhotoToPick(new SKRectI(80, 80, 120, 120));
             try
             {
                 // A small plate keeps the dithered photo (and so the stream) short.
@@ -177,11 +173,7 @@ namespace MagicTablet.Tests
         public void MaskCutsThePhotoOutsideItsShape()
         {
             AppRun.Start();
-            string photo = Path.Combine(AppRun.DataFolder, "black.png");
-            using (var bmp = Drawn.Blocks(200, 200, new SKRectI(0, 0, 200, 200)))
-            using (var file = File.Create(photo))
-                bmp.Encode(file, SKEncodedImageFormat.Png, 100);
-            Environment.SetEnvironmentVariable("MAGICTABLET_PHOTO", photo);
+            PhotoToPick(new SKRectI(0, 0, 200, 200));
             try
             {
                 Page canvas = OpenCanvas("grd_Flat");
@@ -268,6 +260,16 @@ namespace MagicTablet.Tests
             Assert.DoesNotContain("!VO;", cut);
             Assert.StartsWith(cut + MachineCommand.Beep1, job);
             Assert.EndsWith("\r\n!VO;!BP1;\r\n", job);
+        }
+
+        /// <summary>A white 200x200 photo with a black block: the one the stand-in photo library returns when picked.</summary>
+        static void PhotoToPick(SKRectI block)
+        {
+            string photo = Path.Combine(AppRun.DataFolder, "photo.png");
+            using (var bmp = Drawn.Blocks(200, 200, block))
+            using (var file = File.Create(photo))
+                bmp.Encode(file, SKEncodedImageFormat.Png, 100);
+            Environment.SetEnvironmentVariable("MAGICTABLET_PHOTO", photo);
         }
 
         /// <summary>A fresh app, a text "T" designed from the menu entry, its tool-path page connected to the machine.</summary>
