@@ -82,6 +82,7 @@ namespace MagicTablet.Droid
             Bitmap bmp = BitmapFactory.DecodeStream(resource);
             Mat raw = new Mat();
             Org.Opencv.Android.Utils.BitmapToMat(bmp, raw);
+            Imgproc.CvtColor(raw, raw, Imgproc.ColorRgba2bgr);
             Mat output = new Mat();
             // Output is exactly width by height; aspect ratio is not kept, so 800x600 to 400x400
             // squeezes horizontally.
