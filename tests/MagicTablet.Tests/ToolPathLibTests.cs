@@ -113,6 +113,13 @@ namespace MagicTablet.Tests
 
             var plate = Drawn.Blocks(12, 8, new SKRectI(9, 0, 12, 4));
             Assert.Equal(2, IMPToolPath.CalculatorOneNOne(plate));
+
+            // A run that begins in the last column ends there too, not in the next row.
+            var line = Drawn.Blocks(40, 20, new SKRectI(39, 5, 40, 15));
+            ToolPathCreate.MakeMarkingSizeCalculator(line, 1, out Point left, out Size drawSize);
+            var cut = Drawn.ZzMoves(ToolPathCreate.SendHatching(line, 1, 1.5f, 0.1f, 100, 26, left, drawSize, 0)).Where(m => m.Z == 100).ToList();
+            Assert.NotEmpty(cut);
+            Assert.All(cut, m => Assert.Equal(19, m.X));
         }
 
         [Fact]

@@ -159,9 +159,9 @@ namespace ToolPathLib.Plane
         }
         private static string MakeHatching(SKBitmap bmp, float gap, float interval, ToolPathCommand toolPath)
         {
-            // The hatch row step in pixels, for example interval 0.1 gives 5 rows. A result of 0
-            // would never advance the row loop, so interval must be at least 0.01.
-            int interval2 = (int)Math.Round(interval * 50);
+            // The hatch row step in pixels, for example interval 0.1 gives 5 rows. It is at least
+            // 1, since a step of 0 would never advance the row loop.
+            int interval2 = Math.Max(1, (int)Math.Round(interval * 50));
             byte[][] bmps = new byte[bmp.Height][];
 
             for (int i = 0; i < bmp.Height; i++)
@@ -207,7 +207,7 @@ namespace ToolPathLib.Plane
                         Point[] tempSPoints = { new Point(tempPoint.X, tempPoint.Y), new Point(j, i) };
                         hatch.Add(tempSPoints);
                     }
-                    else if (LoopFlag == true && j == bmps[i].Length - 1 && bmps[i][j] == 1)
+                    if (LoopFlag == true && j == bmps[i].Length - 1 && bmps[i][j] == 1)
                     {
                         LoopFlag = false;
                         Point[] tempSPoints = { new Point(tempPoint.X, tempPoint.Y), new Point(j, i) };
