@@ -255,10 +255,9 @@ namespace MagicTablet
 
             if (Device.RuntimePlatform == Device.Android)
             {
-                // On Android the two button labels are passed in swapped order, so Apply sits in
-                // the cancel slot. The result is negated, so the method still returns true only
-                // when the Apply button is pressed.
-                answer = !await page?.DisplayAlert(title, message, cancel, Apply);
+                // On Android Apply is also the accept button, so dismissing the dialog with the
+                // back button returns false, the same as pressing cancel.
+                answer = await page?.DisplayAlert(title, message, Apply, cancel);
             }
             else
             {

@@ -244,7 +244,7 @@ namespace MagicTablet.Tests
             ChoosePreset(toolPath, App.Localization.Hatching);
 
             // The link drops while the job is being sent; the user answers the resend question with OK.
-            Host.AlertAnswers.Enqueue(false);
+            Host.AlertAnswers.Enqueue(true);
             AppRun.Tap(AppRun.Get<Button>(toolPath, "Btn_StartEngraving"));
             Wait(() => File.Exists(AppRun.MachineLog) && new FileInfo(AppRun.MachineLog).Length > 1000);
             // What the machine got when the link dropped, read before the page can reconnect and resume.

@@ -43,11 +43,8 @@ namespace MagicTablet.Tests
             AppRun.Idle();
         }
 
-        /// <summary>
-        /// App.DisplayAlertAnswer on Android puts its Apply label in the alert's cancel slot and negates the answer:
-        /// the Apply button is the alert's cancel button.
-        /// </summary>
-        static void AnswerApplyAlert(bool apply) => Host.AlertAnswers.Enqueue(!apply);
+        /// <summary>App.DisplayAlertAnswer's Apply button is the alert's accept button.</summary>
+        static void AnswerApplyAlert(bool apply) => Host.AlertAnswers.Enqueue(apply);
 
         static List<T> All<T>(Element root)
         {
@@ -116,6 +113,10 @@ namespace MagicTablet.Tests
             var inquiry = Open<DBInquiryTableView>("grd_DB");
             var list = AppRun.Get<ListView>(inquiry, "listView");
             Assert.Equal(new[] { "Ring A", "Ring B" }, Host.Invoke(() => list.ItemsSource.Cast<DBSaveList>().Select(d => d.Name).ToArray()));
+
+            // Dismissing the question with the back key removes nothing.
+            AppRun.Tap(All<ImageButton>(Row(list, 1))[0]);
+            Assert.Equal(2, Host.Invoke(() => list.ItemsSource.Cast<DBSaveList>().Count()));
 
             // Remove: the design is gone from the list and from the database.
             AnswerApplyAlert(true);
