@@ -25,20 +25,22 @@ namespace MagicTablet.Data
         {
             byte[] bitmapData = Convert.FromBase64String(bitmapdata);
 
-            SKData BitmapData = SKData.CreateCopy(bitmapData);
-            SKBitmap well = SKBitmap.FromImage(SKImage.FromEncodedData(BitmapData));
-
-            SKBitmap bitmap = new SKBitmap(well.Width, well.Height, SKColorType.Bgra8888, SKAlphaType.Premul);
-            using (SKCanvas canvas = new SKCanvas(bitmap))
+            using (SKData BitmapData = SKData.CreateCopy(bitmapData))
+            using (SKImage image = SKImage.FromEncodedData(BitmapData))
+            using (SKBitmap well = SKBitmap.FromImage(image))
             {
-                // Clear makes the new bitmap transparent first, so transparent areas of the source
-                // stay transparent.
-                canvas.Clear();
-                SKRect rect = new SKRect(0, 0, well.Width, well.Height);
-                canvas.DrawBitmap(well, rect);
-            }
+                SKBitmap bitmap = new SKBitmap(well.Width, well.Height, SKColorType.Bgra8888, SKAlphaType.Premul);
+                using (SKCanvas canvas = new SKCanvas(bitmap))
+                {
+                    // Clear makes the new bitmap transparent first, so transparent areas of the source
+                    // stay transparent.
+                    canvas.Clear();
+                    SKRect rect = new SKRect(0, 0, well.Width, well.Height);
+                    canvas.DrawBitmap(well, rect);
+                }
 
-            return bitmap;
+                return bitmap;
+            }
         }
 
         /// <summary>
@@ -48,11 +50,13 @@ namespace MagicTablet.Data
         {
             byte[] bitmapData = Convert.FromBase64String(bitmapdata);
 
-            SKData BitmapData = SKData.CreateCopy(bitmapData);
-            SKBitmap well = SKBitmap.FromImage(SKImage.FromEncodedData(BitmapData));
-
-            App.TempletWidth = well.Width;
-            App.TempletHeight = well.Height;
+            using (SKData BitmapData = SKData.CreateCopy(bitmapData))
+            using (SKImage image = SKImage.FromEncodedData(BitmapData))
+            using (SKBitmap well = SKBitmap.FromImage(image))
+            {
+                App.TempletWidth = well.Width;
+                App.TempletHeight = well.Height;
+            }
         }
         #endregion
 
