@@ -39,12 +39,13 @@ namespace MagicTablet.Draw
 
                 return new TouchManipulationText(saveCircleText, x_Standard, y_Standard)
                 {
-                    FontSize = content.FontSize,
+                    FontSize = (int)(content.FontSize * (view.CanvasSize.Height / originHeight)),
                     InputText = content.InputText,
                     CreateType = content.CreateType,
                     Matrix = SKMatrix.MakeTranslation(x_Standard, y_Standard),
                     Textfont = content.Textfont,
-                    Radius = 0,
+                    Radius = (int)(content.Radius * (view.CanvasSize.Height / originHeight)),
+                    LetterSpace = content.LetterSpace,
                     style = content.style
                 };
             }
@@ -298,10 +299,10 @@ namespace MagicTablet.Draw
                 int font_size =
                     (int)(savefontsize * tempView_Height_Density);
 
-                // This overwrites the scaled size, so the saved font size has no effect on the
-                // result.
-                font_size = DrawTextUtill.GetCircleFontSize(font, str,
-                    view.CanvasSize.Width, view.CanvasSize.Height, style);
+                // The canvas-fitted size is used only when no saved font size is available.
+                if (font_size <= 0)
+                    font_size = DrawTextUtill.GetCircleFontSize(font, str,
+                        view.CanvasSize.Width, view.CanvasSize.Height, style);
 
 
                 SKSize fontboundSize = DrawTextUtill.GetFontBound(type, font, style,
@@ -309,7 +310,7 @@ namespace MagicTablet.Draw
                 // The descent alone serves as the extra margin added to the text height below.
                 letterPlus = dedcent;
 
-                float radiusA = (Math.Min(view.CanvasSize.Width, view.CanvasSize.Height)) / 2 - fontboundSize.Height;
+                float radiusA = (Math.Min(view.CanvasSize.Width, view.CanvasSize.Height)) / 2 - fontboundSize.Height + saveRadius;
 
                 float circlesize = radiusA * 2;
 
