@@ -47,6 +47,7 @@ namespace MagicTablet.Draw
                         }
                         canvas.DrawBitmap(bitmapData, rect);
                     }
+                    bitmapData.Dispose();
                     // Centres the layer, e.g. canvas 1000 wide and bitmap 400 wide gives x = 300;
                     // the integer halving of the bitmap width can shift it by half a pixel.
                     float xPoint = (view.CanvasSize.Width / 2) - (bitmap.Width / 2);
