@@ -74,8 +74,7 @@ namespace MagicTablet.Draw
             
             if(content.CreateType == TextCreatType.Horizontal)
             {
-                // The scaled spacing only sizes this bitmap; the returned layer still gets a
-                // LetterSpace of 0.
+                // The scaled spacing sizes this bitmap and is also kept on the returned layer.
                 float latterSpace = content.LetterSpace * (float)widthRatio;
                 textBitmap = TextCommand(content.InputText, boundSize, getfontsize, content.Textfont, content.style, latterSpace, topBound);
             }
@@ -100,7 +99,7 @@ namespace MagicTablet.Draw
             info.CreateType = content.CreateType;
             info.Matrix = Matrix.MakeTranslation(xPoint, yPoint);
             info.Textfont = content.Textfont;
-            info.LetterSpace = 0;
+            info.LetterSpace = (int)Math.Round(content.LetterSpace * (float)widthRatio);
             info.style = content.style;
 
             return info;
