@@ -362,14 +362,14 @@ namespace MagicTablet.Draw.Utill
                 if (App.TempletLatticeWidth > App.TempletLatticeHeight)
                 {
                     //세로가 배경화면의 margin_top축에서 -되면서 나오는 값 템플릿에서 세로축과 같아짐
-                    float Backstd = BackgroundHeight * (1 - (App.TempletLatticeHeight
-                        / App.TempletLatticeWidth)) / 2 + BackMargin;
+                    float Backstd = BackgroundWidth * (1 - (App.TempletLatticeHeight
+                        / App.TempletLatticeWidth)) / 2 + Widthstd;
 
-                    // In the portrait branch Widthstd holds the vertical surplus, yet it is used
-                    // here as the left and right margin.
-                    imag_BackGround.Margin = new Thickness(Widthstd, Backstd, Widthstd, Backstd);
+                    // In the portrait branch Widthstd holds the vertical surplus, so it is added
+                    // to the top and bottom margin.
+                    imag_BackGround.Margin = new Thickness(BackMargin, Backstd, BackMargin, Backstd);
                     TopMaring = Backstd;
-                    LeftMargin = Widthstd;
+                    LeftMargin = BackMargin;
                 }
                 else if (App.TempletLatticeWidth < App.TempletLatticeHeight)
                 {
@@ -406,8 +406,8 @@ namespace MagicTablet.Draw.Utill
         {
             //타원은 긴가로축이 정답으로 제시
             float BackgroundWidth = (float)imag_BackGround.Width - BackMargin;
-            // This overload repeats the Image version for a Grid, with identical arithmetic, so
-            // changes must be kept in step between the two.
+            // This overload repeats the Image version for a Grid, so changes must be kept in
+            // step between the two.
             float BackgroundHeight = (float)imag_BackGround.Height - BackMargin;
 
             if (BackgroundWidth >= BackgroundHeight)
@@ -481,13 +481,13 @@ namespace MagicTablet.Draw.Utill
                 if (App.TempletLatticeWidth > App.TempletLatticeHeight)
                 {
                     //세로가 배경화면의 margin_top축에서 -되면서 나오는 값 템플릿에서 세로축과 같아짐
-                    float Backstd = BackgroundHeight * (1 - (App.TempletLatticeHeight 
-                        / App.TempletLatticeWidth)) / 2 + BackMargin;
+                    float Backstd = BackgroundWidth * (1 - (App.TempletLatticeHeight 
+                        / App.TempletLatticeWidth)) / 2 + Widthstd;
 
                     // Same margins as the Image overload, applied to the Grid.
-                    imag_BackGround.Margin = new Thickness(Widthstd, Backstd, Widthstd, Backstd);
+                    imag_BackGround.Margin = new Thickness(BackMargin, Backstd, BackMargin, Backstd);
                     TopMaring = Backstd;
-                    LeftMargin = Widthstd;
+                    LeftMargin = BackMargin;
                 }
                 else if (App.TempletLatticeWidth < App.TempletLatticeHeight)
                 {
