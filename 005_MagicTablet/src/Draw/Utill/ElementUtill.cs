@@ -142,6 +142,7 @@ namespace MagicTablet.Draw.Utill
             SKMatrix move = SKMatrix.MakeTranslation(movX,movY);
             SKMatrix.PostConcat(ref matrix, move);
             bitmap.Matrix = matrix;
+            CenterAlignment(bitmap);
         }
         /// <summary>
         /// Offsets the element by (startX, startY) in canvas coordinates, whatever its rotation.
