@@ -576,13 +576,13 @@ namespace MagicTablet
             // The angle is the change in direction from the element centre between the previous
             // and the current touch point. Atan returns -90..90 degrees, so when the finger
             // crosses the vertical line through the centre the difference jumps by about 180; for
-            // example -175 becomes 5 and 175 becomes 5 instead of a half turn.
+            // example -175 becomes 5 and 175 becomes -5 instead of a half turn.
             float angle = (float)((float)(Math.Atan((newPoint.Y - OnBackGoundBitmap.CenterY) / (newPoint.X - OnBackGoundBitmap.CenterX))
                                         - Math.Atan((prviewPoint.Y - OnBackGoundBitmap.CenterY) / (prviewPoint.X - OnBackGoundBitmap.CenterX))) * 180.0 / Math.PI);
             if (angle < -170)
                 angle = 180 + angle;
             else if (angle > 170)
-                angle = 180 - angle;
+                angle = angle - 180;
 
             ElementUtill.ElementRotate(OnBackGoundBitmap, angle);
             canvasView.InvalidateSurface();
