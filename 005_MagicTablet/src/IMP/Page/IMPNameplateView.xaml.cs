@@ -237,7 +237,7 @@ namespace MagicTablet.IMP.Page
                         if (first == second)
                         {
                             // CurrentIdx is used without a bounds check, so this throws if the
-                            // list was rebuilt shorter or emptied after marking began.
+                            // list was emptied after marking began.
                             model.MarkingList[CurrentIdx].IsWork = 2;
                             btn_Next_Clicked(null, null);
                         }
@@ -319,6 +319,7 @@ namespace MagicTablet.IMP.Page
             if (model.SerialAutoGap <= 0)
                 model.SerialAutoGap = 1;
             model.MarkingList.Clear();
+            CurrentIdx = 0;
             SerialManager.DivisionText(model.SerialForm, out string prefix, out string postfix, out int intLen);
             // With SerialIsEmpty set, numbers are zero-padded to the digit count of the serial
             // form. For example, an intLen of 4 makes 7 into "0007". An empty format string gives
