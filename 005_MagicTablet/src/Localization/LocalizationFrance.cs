@@ -161,25 +161,24 @@ namespace MagicTablet.Localization
             // second line by one character.
             ReSendData = "Échec de la communication Bluetooth\r\n Voulez-vous vous reconnecter ?";
 
-            // These IMP_ entries hold Korean text in the French class, identical to
-            // LocalizationKor, so a French user sees Korean on the screens that use them.
+            // These IMP_ entries hold the French text for the screens that use them.
             // Replacing them only needs new string values and no code change.
-            IMP_WorkSetting = "작업설정";
-            IMP_ToolPath = "툴패스";
-            IMP_ConnectProcess = "연결/진행률";
-            IMP_From = "내용";
-            IMP_Range = "범위";
-            IMP_Vaccum = "공백을 '0'으로 채움";
-            IMP_Space = "간격";
-            IMP_WorkRange = "작업영역";
-            IMP_Margin = "적용마진";
-            IMP_MoveGap = "이동간격";
-            IMP_Before = "이전";
-            IMP_Next = "다음";
-            IMP_MarkingList = "시리얼 항목";
-            IMP_MarkingStart = "타각 시작";
-            IMP_Barinfo = "※ 바코드는 별도의 타각 방식 지원";
-            IMP_Progress = "진행률";
+            IMP_WorkSetting = "Réglages de travail";
+            IMP_ToolPath = "Chemin d'outil";
+            IMP_ConnectProcess = "Connexion/Progression";
+            IMP_From = "Contenu";
+            IMP_Range = "Plage";
+            IMP_Vaccum = "Remplir les espaces avec '0'";
+            IMP_Space = "Intervalle";
+            IMP_WorkRange = "Zone de travail";
+            IMP_Margin = "Marge appliquée";
+            IMP_MoveGap = "Intervalle de déplacement";
+            IMP_Before = "Précédent";
+            IMP_Next = "Suivant";
+            IMP_MarkingList = "Éléments de série";
+            IMP_MarkingStart = "Démarrer la gravure";
+            IMP_Barinfo = "※ Le code barre utilise une méthode de gravure distincte";
+            IMP_Progress = "Progression";
 
             // DataSending and SendComplate each hold a "\r\n" line break that splits the message
             // in two. Keep it when rewording so the dialog layout stays the same.
