@@ -39,15 +39,17 @@ namespace MagicTablet.Services
                 // The count is fetched but not used on the update path.
                 var count = await GetTempletCount(type);
 
+                await App.TemplateDB.DeleteDrawsAsync(UpdateData.TemplateName);
+
                 SKBitmap bitmap = new SKBitmap((int)view.CanvasSize.Width, (int)view.CanvasSize.Height, false);
                 using (var canvas = new SKCanvas(bitmap))
                 {
                     canvas.Clear();
                     foreach (var item in bitmapCollection)
                     {
-                        // Each element's update deletes every draw row stored under the template
-                        // name before adding its own.
-                        UpdateTemplateData(item, UpdateData.TemplateName);
+                        // The draw rows under the template name were deleted once above; each
+                        // element then adds its own.
+                        SaveTemplateData(item, UpdateData.TemplateName);
                         item.Paint(canvas);
                     }
                 }
