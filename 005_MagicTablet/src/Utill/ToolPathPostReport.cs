@@ -134,7 +134,7 @@ namespace MagicTablet.Utill
                 getBTData = getBTData.Substring(newStrIndex, getBTData.Length - newStrIndex);
                 snippet += "\r\n";
                 btControl.Write(snippet);
-                Task.Delay(2);
+                Task.Delay(2).Wait();
             }
             btControl.Write(getBTData);
             return getBTData;
@@ -165,7 +165,7 @@ namespace MagicTablet.Utill
                 OriginData = OriginData.Substring(newStrIndex, OriginData.Length - newStrIndex);
                 snippet += "\r\n";
                 btControl.Write(snippet);
-                Task.Delay(2);
+                Task.Delay(2).Wait();
             }
             btControl.Write(OriginData);
             
