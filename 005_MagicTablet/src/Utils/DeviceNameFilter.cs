@@ -43,9 +43,9 @@ namespace MagicTablet.Utils
             // or "imp" anywhere in it is accepted.
             string name = device?.Name?.ToLower();
             if (name != null && name.Contains(Magic)) return true;
-            if (name != null && name.Contains(EnCodedMAGIC)) return true;
+            if (name != null && name.Contains(EnCodedMAGIC.ToLower())) return true;
             if (name != null && name.Contains(IMP)) return true;
-            if (name != null && name.Contains(EnCodedMG)) return true;
+            if (name != null && name.Contains(EnCodedMG.ToLower())) return true;
             return false;
         }
     }
