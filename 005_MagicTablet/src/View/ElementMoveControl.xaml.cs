@@ -19,6 +19,11 @@ namespace MagicTablet.View
         /// </summary>
         bool TimerFlag;
 
+        /// <summary>
+        /// Counts started repeat timers; a timer whose count is no longer current stops.
+        /// </summary>
+        int TimerGeneration;
+
         public ViewModels.TouchManipulationBitmap SelectBitmap { get; set; }
         public SKCanvasView View { get; set; }
 
@@ -35,11 +40,14 @@ namespace MagicTablet.View
         /// </summary>
         void SizeChnageTimer(int MoveIndex)
         {
+            int generation = ++this.TimerGeneration;
             Device.StartTimer(new TimeSpan(0, 0, 0, 0, 100), () =>
             {
+                if (generation != this.TimerGeneration)
+                    return false;
                 ElementMove(MoveIndex);
-                // Returning false stops the timer. Each press starts a new timer, so a second
-                // press before the old timer sees false leaves two running.
+                // Returning false stops the timer. Each press starts a new timer, and an older
+                // timer stops on its next tick without moving.
                 return this.TimerFlag;
             });
         }
