@@ -421,12 +421,13 @@ namespace MagicTablet.View
 
         /// <summary>
         /// Rebuilds the preset buttons and selects the first entry, which is Custom when a saved
-        /// setting exists. EngavingOptionList is never cleared here, so each rebuild appends the
-        /// database rows again after the earlier ones.
+        /// setting exists. EngavingOptionList is cleared first, so each rebuild lists the current
+        /// database rows only once.
         /// </summary>
         async void EngravingCreate()
         {
             ST_EngravigOption.Children.Clear();
+            EngavingOptionList.Clear();
             FirstCustomDataCreate();
             List<EngravingOption> ListData = await App.ToolPathDB.GetToolPathAsync();
             for (int i = 0; i < ListData.Count; i++)
