@@ -469,6 +469,38 @@ namespace MagicTablet.View
                 DeviceControl.StopDiscovery();
             }
         }
+        protected override void OnAppearing()
+        {
+            base.OnAppearing();
+            DetachDeviceEvents();
+            MemoryManager.ResourceFree += DeviceControl.Free;
+            DeviceControl.DeviceConnected += BluetoothControl_DeviceConnected;
+            DeviceControl.DeviceDisConnected += BluetoothControl_DeviceDisConnected;
+            DeviceControl.DeviceConnectionError += BluetoothControl_DeviceConnectionError;
+            DeviceControl.ReadCallback += BluetoothControl_ReadCallback;
+            DeviceControl.BluetoothDeviceFound += BluetoothControl_DeviceFounded1;
+            DeviceControl.DiscoveryFinished += BluetoothControl_DiscoveryFinished;
+            DeviceControl.DiscoveryStarted += BluetoothControl_DiscoveryStarted;
+        }
+
+        protected override void OnDisappearing()
+        {
+            DetachDeviceEvents();
+            base.OnDisappearing();
+        }
+
+        private void DetachDeviceEvents()
+        {
+            MemoryManager.ResourceFree -= DeviceControl.Free;
+            DeviceControl.DeviceConnected -= BluetoothControl_DeviceConnected;
+            DeviceControl.DeviceDisConnected -= BluetoothControl_DeviceDisConnected;
+            DeviceControl.DeviceConnectionError -= BluetoothControl_DeviceConnectionError;
+            DeviceControl.ReadCallback -= BluetoothControl_ReadCallback;
+            DeviceControl.BluetoothDeviceFound -= BluetoothControl_DeviceFounded1;
+            DeviceControl.DiscoveryFinished -= BluetoothControl_DiscoveryFinished;
+            DeviceControl.DiscoveryStarted -= BluetoothControl_DiscoveryStarted;
+        }
+
         public DeviceControl DeviceControl { get; set; }
     }
 }
