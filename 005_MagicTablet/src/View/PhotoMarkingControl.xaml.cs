@@ -47,7 +47,7 @@ namespace MagicTablet.View
             if (OriginBmp != null)
             {
                 SKRect dest = new SKRect(0, 0, info.Width, info.Height);
-                canvas.DrawBitmap(OriginBmp, dest.AspectFit(new SKSize(info.Width, info.Height)));
+                canvas.DrawBitmap(OriginBmp, dest.AspectFit(new SKSize(OriginBmp.Width, OriginBmp.Height)));
             }
         }
 
@@ -73,7 +73,7 @@ namespace MagicTablet.View
                 SKRect dest = new SKRect(0, 0, info.Width, info.Height);
                 // AspectFill fills the whole canvas and may crop the edges. The original on the
                 // left uses AspectFit and is shown whole.
-                canvas.DrawBitmap(resultBmp, dest.AspectFill(new SKSize(info.Width, info.Height)));
+                canvas.DrawBitmap(resultBmp, dest.AspectFill(new SKSize(resultBmp.Width, resultBmp.Height)));
             }
         }
 
