@@ -215,7 +215,8 @@ namespace MagicTablet.View
                     // Rounding to two places keeps float error from piling up in the text, e.g.
                     // 0.1 added thirty times shows "3" rather than a long fraction. The up buttons
                     // have no 200 cap, unlike the keypad.
-                    var value = (float)Math.Round(float.Parse(control.Text) + 0.1, 2);
+                    float.TryParse(control.Text, out var current);
+                    var value = (float)Math.Round(current + 0.1, 2);
                     control.Text = value.ToString();
                 }
             }
@@ -227,7 +228,8 @@ namespace MagicTablet.View
                 }
                 else
                 {
-                    var value = (float)Math.Round(float.Parse(control.Text) - 0.1, 2);
+                    float.TryParse(control.Text, out var current);
+                    var value = (float)Math.Round(current - 0.1, 2);
                     // Values never go below zero; stepping down from "0.05" gives "0".
                     if (value < 0)
                     {
@@ -289,9 +291,11 @@ namespace MagicTablet.View
 
         private async void OnNextPageClicked(object sender, EventArgs e)
         {
-            // Only the exact texts "0" and "" are rejected, so a value such as "0." or "0.0" gets
-            // through this check.
-            if (Btn_EntryWidth.Text == "0" || Btn_EntryWidth.Text == ""||Btn_EntryDiameter.Text=="0"||Btn_EntryDiameter.Text=="")
+            // Empty text, text that is not a number, and values of zero or less such as "0." or
+            // "0.0" are all rejected by this check.
+            if (Btn_EntryWidth.Text == "0" || Btn_EntryWidth.Text == ""||Btn_EntryDiameter.Text=="0"||Btn_EntryDiameter.Text==""
+                || !float.TryParse(Btn_EntryDiameter.Text, out var diameterCheck) || !float.TryParse(Btn_EntryWidth.Text, out var widthCheck)
+                || diameterCheck <= 0 || widthCheck <= 0)
                 App.DisplayAlert(App.Localization.Waring, App.Localization.NoSizeWaring, App.Localization.OK);
             else
             {
