@@ -213,8 +213,8 @@ namespace MagicTablet.View
             // SelectBitmap.Bitmap is read here without a null check, unlike in LetterSpaceChange.
             float beforeWidth = SelectBitmap.Bitmap.Width;
             float beforeHeight = SelectBitmap.Bitmap.Height;
-            float afterWidth = 0;
-            float afterHeight = 0;
+            float afterWidth = beforeWidth;
+            float afterHeight = beforeHeight;
 
             if(SelectBitmap is TouchManipulationText bmp)
             {
