@@ -153,6 +153,7 @@ namespace MagicTablet.View
         async Task RefreshGrid(bool isFirst)
         {
             await Task.Delay(300);
+            SampleList = await App.SelectSampleDB.GetSampleAsync();
             TempletSectionCreate();
 
             await Task.Delay(50);
@@ -590,8 +591,7 @@ namespace MagicTablet.View
         /// </summary>
         private async void Btn_DelTemplet_Clicked(object sender, EventArgs e)
         {
-            // Whether or not the user confirms, the selection is cleared and delete is disabled
-            // afterwards.
+            // When the user confirms, the selection is cleared and delete is disabled afterwards.
             if (CurrentDesignType != "")
             {
                 //Are you want delete
@@ -601,10 +601,10 @@ namespace MagicTablet.View
                     await App.SelectSampleDB.DeleteSampleAsync(CurrentDesignType);
                     await App.SelectSampleDB.DeleteSizeAsync(CurrentDesignType);
                     RefreshTemplet();
-                }
 
-                CurrentDesignType = "";
-                Btn_DelTemplet.IsEnabled = false;
+                    CurrentDesignType = "";
+                    Btn_DelTemplet.IsEnabled = false;
+                }
             }
         }
 
