@@ -861,6 +861,10 @@ namespace MagicTablet.View
                     App.DisplayAlert(App.Localization.Complete, App.Localization.SendComplate, App.Localization.OK);
                 }
             }
+            else if (EngavingOptionData.ToolPath != EngravingToolPath.PhotoMarking)
+            {
+                App.IsRunThread = false;
+            }
         }
 
         /// <summary>
