@@ -35,6 +35,8 @@ namespace MagicTablet.View
         int StopIndex = 0;
         bool isRestart = false;
         string[] SendDataCut;
+        bool deviceEventsAttached = false;
+        bool deviceEventsDetached = false;
         public DeviceControl DeviceControl { get; set; }
         EngravingData EngavingOptionData { get; set; }
         SurfaceMeasurement SurfaceData { get; set; }
@@ -205,6 +207,7 @@ namespace MagicTablet.View
                 DeviceControl.DiscoveryFinished += BluetoothControl_DiscoveryFinished;
                 DeviceControl.DiscoveryStarted += BluetoothControl_DiscoveryStarted;
                 DeviceControl.BluetoothDeviceFound += DeviceControl_BluetoothDeviceFound;
+                deviceEventsAttached = true;
 
             }
             // Order matters: the commands must exist before BindingContext is set so bindings
@@ -246,6 +249,38 @@ namespace MagicTablet.View
                         return;
                     }
                 }
+            }
+        }
+
+        protected override void OnAppearing()
+        {
+            base.OnAppearing();
+            if (deviceEventsDetached)
+            {
+                DeviceControl.DeviceConnected += BluetoothControl_DeviceConnected;
+                DeviceControl.DeviceDisConnected += BluetoothControl_DeviceDisConnected;
+                DeviceControl.DeviceConnectionError += BluetoothControl_DeviceConnectionError;
+                DeviceControl.ReadCallback += BluetoothControl_ReadCallback;
+                DeviceControl.DiscoveryFinished += BluetoothControl_DiscoveryFinished;
+                DeviceControl.DiscoveryStarted += BluetoothControl_DiscoveryStarted;
+                DeviceControl.BluetoothDeviceFound += DeviceControl_BluetoothDeviceFound;
+                deviceEventsDetached = false;
+            }
+        }
+
+        protected override void OnDisappearing()
+        {
+            base.OnDisappearing();
+            if (deviceEventsAttached && !deviceEventsDetached)
+            {
+                DeviceControl.DeviceConnected -= BluetoothControl_DeviceConnected;
+                DeviceControl.DeviceDisConnected -= BluetoothControl_DeviceDisConnected;
+                DeviceControl.DeviceConnectionError -= BluetoothControl_DeviceConnectionError;
+                DeviceControl.ReadCallback -= BluetoothControl_ReadCallback;
+                DeviceControl.DiscoveryFinished -= BluetoothControl_DiscoveryFinished;
+                DeviceControl.DiscoveryStarted -= BluetoothControl_DiscoveryStarted;
+                DeviceControl.BluetoothDeviceFound -= DeviceControl_BluetoothDeviceFound;
+                deviceEventsDetached = true;
             }
         }
 
@@ -366,30 +401,41 @@ namespace MagicTablet.View
                 await Task.Delay(500);
                 LoadingActivity(true);
                 await Task.Delay(10);
+                bool sentAll = false;
                 if (DeviceControl.IsConnected)
                 {
+                    sentAll = true;
                     // Resumes at StopIndex, the first line not yet sent, and sends only what is
                     // left of SendDataCut; the earlier lines are not sent again.
                     for (int Code = StopIndex; Code < SendDataCut.Length; Code++)
                     {
-                        // Checked for each line so the loop stops writing once the link drops,
-                        // although the loop itself still runs to its end.
+                        // Checked for each line so the loop stops once the link drops and keeps
+                        // the index of the first line not yet sent.
                         if (DeviceControl.IsConnected)
                         {
                             // Each line ends with CR LF, which the machine reads as the end of one
                             // command.
                             SendData(DeviceControl, SendDataCut[Code] + "\r\n");
-                            // A blocking 3 ms gap between lines paces the stream; it blocks the
-                            // calling thread, the UI thread included.
-                            System.Threading.Tasks.Task.Delay(3).Wait();
+                            // A 3 ms gap between lines paces the stream without blocking the
+                            // calling thread.
+                            await System.Threading.Tasks.Task.Delay(3);
+                        }
+                        else
+                        {
+                            StopIndex = Code;
+                            sentAll = false;
+                            break;
                         }
                     }
                 }
                 await Task.Delay(10);
                 LoadingActivity(false);
-                // Cleared only after the loop, so any later connect event within this method does
-                // not resume a second time.
-                isRestart = false;
+                // Cleared only once every line has been sent, so a later connect event resumes
+                // what is left.
+                if (sentAll)
+                {
+                    isRestart = false;
+                }
             }
         }
 
