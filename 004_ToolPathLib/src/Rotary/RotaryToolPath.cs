@@ -220,7 +220,7 @@ namespace ToolPathLib.Rotary
                         PointStartEndList.Add(StartEndLine);
 
                     }
-                    else if (isDrawStart == true && j == OutputBytes[i].Length - 1 && OutputBytes[i][j] == 1)
+                    if (isDrawStart == true && j == OutputBytes[i].Length - 1 && OutputBytes[i][j] == 1)
                     {
                         isDrawStart = false;
                         PointStartEndList.Add(new Point[] { new Point(PointBool.X, PointBool.Y), new Point(j, i) });
