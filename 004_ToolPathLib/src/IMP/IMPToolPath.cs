@@ -253,7 +253,7 @@ namespace ToolPathLib.IMP
 
                         linePoint.Add(ptStr);
                     }
-                    else if (bPass && j == bytes[i].Length - 1 && bytes[i][j] == 0x01)
+                    if (bPass && j == bytes[i].Length - 1 && bytes[i][j] == 0x01)
                     {
                         bPass = false;
                         linePoint.Add(new Point[] { new Point(startPos.X, startPos.Y), new Point(j, i) });
