@@ -411,7 +411,7 @@ namespace ToolPathLib.IMP
             int newj = 0;
             int newk = 0;
             double min = int.MaxValue;
-            bool har = false;
+            bool found = false;
             bool zUp = false;
 
             // This is just |Calpx| + 1, the largest jump that is still joined by a drawn path
@@ -433,7 +433,7 @@ namespace ToolPathLib.IMP
                             newp = curHeight;
                             newj = j;
                             newk = k;
-                            har = true;
+                            found = true;
                         }
                     }
                 }
@@ -462,7 +462,7 @@ namespace ToolPathLib.IMP
                             newp = curHeight + 1;
                             newj = j;
                             newk = k;
-                            har = true;
+                            found = true;
                         }
                     }
                 }
@@ -474,7 +474,7 @@ namespace ToolPathLib.IMP
             //次の近似値探索中
             List<Point> returnList = new List<Point>();
 
-            if (har)
+            if (found)
             {
                 var Snext = p[newp][newj][newk];
 

@@ -322,10 +322,10 @@ namespace ToolPathLib.Plane
                 {
                     for(int j =0;j< p[curHeight][i].Length;j++)
                     {
-                        var sdf = DistanceCalculator(p[curHeight][i][j], lastPoint);
-                        if (tempResult > sdf)
+                        var distance = DistanceCalculator(p[curHeight][i][j], lastPoint);
+                        if (tempResult > distance)
                         {
-                            tempResult = sdf;
+                            tempResult = distance;
                             Directx = curHeight;
                             Directy = i;
                             Success = true;
@@ -341,10 +341,10 @@ namespace ToolPathLib.Plane
                 {
                     for (int j = 0; j < p1[i].Length; j++)
                     {
-                        var sdf = DistanceCalculator(p1[i][j], lastPoint);
-                        if (tempResult > sdf)
+                        var distance = DistanceCalculator(p1[i][j], lastPoint);
+                        if (tempResult > distance)
                         {
-                            tempResult = sdf;
+                            tempResult = distance;
                             Directx = index;
                             Directy = i;
                             arrayIndex = j;
@@ -511,19 +511,19 @@ namespace ToolPathLib.Plane
             {
                 // Repeated points in a contour are removed first, keeping the first occurrence of
                 // each.
-                var xxx = item.Distinct().ToArray();
+                var distinctPoints = item.Distinct().ToArray();
                 // Every contour after the first begins with a lift from the previous contour's
                 // last point.
-                if(Index !=0 && xxx.Length!=0)
+                if(Index !=0 && distinctPoints.Length!=0)
                 {
-                    next.X = xxx[0].X * gap;
-                    next.Y = xxx[0].Y * gap;
+                    next.X = distinctPoints[0].X * gap;
+                    next.Y = distinctPoints[0].Y * gap;
                     toolPath.MoveZstep(previous, next);
                 }
-                for (int i = 0; i < xxx.Length; i++)
+                for (int i = 0; i < distinctPoints.Length; i++)
                 {
-                    next.X = xxx[i].X * gap;
-                    next.Y = xxx[i].Y * gap;
+                    next.X = distinctPoints[i].X * gap;
+                    next.Y = distinctPoints[i].Y * gap;
                     toolPath.NextStep(next);
                     previous = next;
                 }

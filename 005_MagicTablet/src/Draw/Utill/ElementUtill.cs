@@ -216,12 +216,12 @@ namespace MagicTablet.Draw.Utill
                     float setCenter_X = ResizeList[i].CenterX * changWidth;
                     float setCenter_Y = ResizeList[i].CenterY * changHeight;
                     SKBitmap bitmap = DrawImageUitll.ResizeBitmap(ResizeList[i].Bitmap, setBitamp_X, setBitamp_y);
-                    float setsetcenterX = (float)setCenter_X - bitmap.Width / 2;
-                    float setsetcenterY = (float)setCenter_Y - bitmap.Height / 2;
+                    float bitmapLeft = (float)setCenter_X - bitmap.Width / 2;
+                    float bitmapTop = (float)setCenter_Y - bitmap.Height / 2;
 
 
-                    TouchManipulationBitmap resizeBitmap = new TouchManipulationBitmap(bitmap, setsetcenterX, setsetcenterY);
-                    resizeBitmap.Matrix = SKMatrix.MakeTranslation(setsetcenterX, setsetcenterY);
+                    TouchManipulationBitmap resizeBitmap = new TouchManipulationBitmap(bitmap, bitmapLeft, bitmapTop);
+                    resizeBitmap.Matrix = SKMatrix.MakeTranslation(bitmapLeft, bitmapTop);
 
                     if (ResizeList[i].XFlip || ResizeList[i].YFlip)
                     {
