@@ -41,7 +41,7 @@ namespace MagicTablet.View
         List<string> lst_Smaile5 = new List<string>();
         List<string> lst_Smaile6 = new List<string>();
 
-        string currentTemplatefomat = "";
+        string selectedTemplateImage = "";
 
         /// <summary>
         /// InitializeComponent must run first because every later step touches named XAML elements.
@@ -78,7 +78,7 @@ namespace MagicTablet.View
             SelectTemplateCommand = new Command<string>((string SelectTemplate) =>
             {
                 SelectBtnColorChange(SelectTemplate);
-                currentTemplatefomat = SelectTemplate;
+                selectedTemplateImage = SelectTemplate;
             });
 
             // Switching category rebuilds the sample grid and highlights the category button.
@@ -320,7 +320,7 @@ namespace MagicTablet.View
         {
             // The previous selection named an image button that the rebuild below removes, so it
             // is cleared. Create then warns instead of loading a stamp from another category.
-            currentTemplatefomat = "";
+            selectedTemplateImage = "";
             NewGridDefinitions(index);
             NewBtnCrate(index);
             BtnSelectColorChange(index);
@@ -517,7 +517,7 @@ namespace MagicTablet.View
         {
             // An empty string means no image is picked: on start, after a category change, or
             // before any click.
-            if (currentTemplatefomat == "")
+            if (selectedTemplateImage == "")
             {
                 App.DisplayAlert(App.Localization.Waring, App.Localization.NonSelectImage, App.Localization.OK);
                 return;
@@ -555,7 +555,7 @@ namespace MagicTablet.View
             if (Device.RuntimePlatform == Device.UWP)
             {
                 // On UWP the stored path is decoded directly as a file.
-                image = SKBitmap.Decode(currentTemplatefomat);
+                image = SKBitmap.Decode(selectedTemplateImage);
             }
             else
             {
@@ -567,7 +567,7 @@ namespace MagicTablet.View
 
                 for (int i = 0; i < arr.Length; i++)
                 {
-                    if (arr[i].Contains(currentTemplatefomat))
+                    if (arr[i].Contains(selectedTemplateImage))
                     {
                         using (Stream sstream = assy.GetManifestResourceStream(arr[i]))
                         {

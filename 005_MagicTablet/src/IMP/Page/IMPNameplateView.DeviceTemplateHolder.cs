@@ -5,7 +5,7 @@ namespace MagicTablet.IMP.Page
 {
     public partial class IMPNameplateView : ContentPage
     {
-        private sealed partial class hf
+        private sealed partial class DeviceTemplateHolder
         {
             internal object LoadDataTemplate()
             {
@@ -101,11 +101,11 @@ namespace MagicTablet.IMP.Page
             }
         }
 
-        private sealed partial class hf
+        private sealed partial class DeviceTemplateHolder
         {
             internal object[] parentValues;
             internal IMPNameplateView root;
-            public hf ()
+            public DeviceTemplateHolder ()
             {
             }
         }

@@ -418,10 +418,10 @@ namespace MagicTablet.IMP.Page
         private void Button_Clicked(object sender, EventArgs e)
         {
 
-            SaveTest();
+            SaveToolPathImage();
         }
 
-        private async void SaveTest()
+        private async void SaveToolPathImage()
         {
             SKBitmap bmp = await MakingToolPathImage();
             ImageSave Imagesave = new ImageSave();

@@ -184,7 +184,7 @@ namespace MagicTablet.IMP.Page
             int depth = (int)(200.0f * model.Depth);
             if (model.MarkingList.Count > CurrentIdx)
             {
-                IsBackMoveColorControl();
+                ResetWorkAfterStepBack();
                 // IsWork states as used here: 0 is not marked, 1 is sent to the machine, 2 is
                 // finished. LastMarkingIdx remembers the furthest entry sent.
                 model.MarkingList[CurrentIdx].IsWork = 1;
@@ -193,7 +193,7 @@ namespace MagicTablet.IMP.Page
                 MarkingStart(Plotbmp, step, depth);
             }
         }
-        private void IsBackMoveColorControl()
+        private void ResetWorkAfterStepBack()
         {
             // After stepping back and restarting, every entry from the cursor up to the last one
             // sent is reset to unmarked.
