@@ -389,7 +389,7 @@ namespace MagicTablet
             var gapMillimiter = (float)(gap / App.DeviceDensity);
             // Every tick stands 5 units further from the centre, so labels read 0, 5, 10, 15 and
             // so on.
-            var num = (int)5;
+            var num = 5;
             for (int i = 1; i < latticeupX; i++)
             {
                 var p = gapMillimiter * i;

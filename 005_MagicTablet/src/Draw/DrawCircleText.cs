@@ -546,7 +546,7 @@ namespace MagicTablet.Draw
             float plusDeg = (360 / (float)txtLength);
             float circleDeg = (360 / (float)txtLength) / 2;
             //180도 + 360도 / 글자 수/2를 적어준 후 그 외에는 360도 / 글자수 하면서 4분할
-            double deg = (float)180 + circleDeg + ((idx - 1) * plusDeg);
+            double deg = 180 + circleDeg + ((idx - 1) * plusDeg);
             int mmIdx = (int)Math.Ceiling(txtLength / (double)2);
             if (txtLength % 2 != 0)
             {

@@ -67,7 +67,7 @@ namespace MagicTablet.View
                 if(isReflrection)
                     ImageSave.ReflectionBmp(changeBmp);
 
-                make.MakeDither(changeBmp,(int) 50);
+                make.MakeDither(changeBmp,50);
 
                 SKBitmap resultBmp = make.GetBitmap();
                 SKRect dest = new SKRect(0, 0, info.Width, info.Height);

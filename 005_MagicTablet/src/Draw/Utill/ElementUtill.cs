@@ -216,8 +216,8 @@ namespace MagicTablet.Draw.Utill
                     float setCenter_X = ResizeList[i].CenterX * changWidth;
                     float setCenter_Y = ResizeList[i].CenterY * changHeight;
                     SKBitmap bitmap = DrawImageUitll.ResizeBitmap(ResizeList[i].Bitmap, setBitamp_X, setBitamp_y);
-                    float bitmapLeft = (float)setCenter_X - bitmap.Width / 2;
-                    float bitmapTop = (float)setCenter_Y - bitmap.Height / 2;
+                    float bitmapLeft = setCenter_X - bitmap.Width / 2;
+                    float bitmapTop = setCenter_Y - bitmap.Height / 2;
 
 
                     TouchManipulationBitmap resizeBitmap = new TouchManipulationBitmap(bitmap, bitmapLeft, bitmapTop);
