@@ -125,8 +125,7 @@ namespace MagicTablet.IMP.Page
             // Both sizes come from the canvas, so this must run after the canvas is laid out; a
             // zero canvas gives a zero-size request.
             SKBitmap bmp = await IMPDrawBarCode.CreateBarCode(model.FormText, model.Createmode, model.Gap, CalWidth, CalHeight);
-            SKBitmap NewBmp = await ImageConverter.ResizeImage(CalWidth, CalHeight, bmp);
-            PreviewBmp = NewBmp;
+            PreviewBmp = await ImageConverter.ResizeImage(CalWidth, CalHeight, bmp);
             PreviewCanvas.InvalidateSurface();
         }
 

@@ -468,8 +468,7 @@ namespace MagicTablet.IMP.Page
                 }
                 string front = CuttingData.Substring(0, point);
                 var tailPoint = point + 2;
-                string tail = CuttingData.Substring(tailPoint, CuttingData.Length - tailPoint);
-                CuttingData = tail;
+                CuttingData = CuttingData.Substring(tailPoint, CuttingData.Length - tailPoint);
                 front += "\r\n";
 
 
