@@ -51,9 +51,7 @@ namespace ToolPathLib.Rotary
 
             }
             var toolPath = new RotaryToolPathCommand(MarkingType,result, bmp, zcl, Diameter, Onpixcel, x, a, i, j,mode,outin,Sp,De, isMultiPoint,MultiCount);
-            var commandString = toolPath.CommandString;
-
-            return commandString;
+            return toolPath.CommandString;
         }
         /// <summary>
         /// Keeps only contours with more than two points; an empty input gives an empty array.

@@ -172,8 +172,7 @@ namespace MagicTablet.Data
 
         public async static Task<List<DBSaveList>> SaveListLoad()
         {
-            List<DBSaveList> nameList = await App.Database.GetDBListAsync();
-            return nameList;
+            return await App.Database.GetDBListAsync();
         }
 
         /// <summary>

@@ -13,14 +13,12 @@ namespace MagicTablet.Data
         /// </summary>
         public static string ByteToString(byte[] strByte)
         {
-            string str = Encoding.Default.GetString(strByte);
-            return str;
+            return Encoding.Default.GetString(strByte);
         }
 
         public static byte[] StringToByte(string str)
         {
-            byte[] StrByte = Encoding.UTF8.GetBytes(str);
-            return StrByte;
+            return Encoding.UTF8.GetBytes(str);
         }
 
         /// <summary>

@@ -92,13 +92,9 @@ namespace MagicTablet.Utill
                 data["rotaryMultiTouchPoints"] = RotaryMultiTouchPoints;
 
                 var response = client.UploadValues("https://app.engraving-service.example/toolpath.aspx", "POST", data);
-                string OriginData = "";
-                OriginData = Encoding.UTF8.GetString(response); 
+                string OriginData = Encoding.UTF8.GetString(response); 
 
-                string device_DataString = GetBluetoothData(OriginData, btControl);
-
-
-                return device_DataString;
+                return GetBluetoothData(OriginData, btControl);
             }
         }
 

@@ -33,8 +33,7 @@ namespace MagicTablet.View
             TxtData.ViewVisibleFontListCreate();
 
             //기본폰트 설정
-            Fonts fonts = new Fonts(TxtData.FontList[0].FontName);
-            TxtData.SelectedFont = fonts;
+            TxtData.SelectedFont = new Fonts(TxtData.FontList[0].FontName);
 
             BindingContext = TxtData;
             btn_FontSelect.Text = TxtData.SelectedFont.FontName;

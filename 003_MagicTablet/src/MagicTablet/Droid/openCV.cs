@@ -94,8 +94,7 @@ namespace MagicTablet.Droid
             MatOfByte matOfByte = new MatOfByte();
             // Always JPEG, whatever the input format.
             Org.Opencv.Imgcodecs.Imgcodecs.Imencode(".jpg", mat, matOfByte);
-            var memStream = new MemoryStream(matOfByte.ToArray());
-            return memStream;
+            return new MemoryStream(matOfByte.ToArray());
         }
         public async Task<Point[][]> GetContoursAsync(Stream resource)
         {
