@@ -10,6 +10,7 @@ using Xamarin.Forms;
 using Xamarin.Forms.PlatformConfiguration;
 using Xamarin.Forms.PlatformConfiguration.iOSSpecific;
 using Xamarin.Forms.Xaml;
+using static MagicTablet.Data.Constant;
 
 namespace MagicTablet.View
 {
@@ -182,7 +183,7 @@ namespace MagicTablet.View
         private async void Btn_Flat_Clicked(object sender, EventArgs e)
         {
             // Flat Mode
-            App.CreateMarkingType = 0;
+            App.CreateMarkingType = (int)MarkingMode.FlatMarking;
             SelectTemplateView templet = new SelectTemplateView();
             await Navigation.PushAsync(templet);
 
@@ -191,7 +192,7 @@ namespace MagicTablet.View
         private async void Btn_Pen_Clicked(object sender, EventArgs e)
         {
             // Pen
-            App.CreateMarkingType = 2;
+            App.CreateMarkingType = (int)MarkingMode.PenMarking;
             RingNPenSizeView selectSize = new RingNPenSizeView(0);
             await Navigation.PushAsync(selectSize);
 
@@ -200,7 +201,7 @@ namespace MagicTablet.View
         private async void Btn_Ring_Clicked(object sender, EventArgs e)
         {
             // Ring
-            App.CreateMarkingType = 1;
+            App.CreateMarkingType = (int)MarkingMode.RingMarking;
             RingNPenSizeView selectSize = new RingNPenSizeView(1);
             await Navigation.PushAsync(selectSize);
         }
@@ -426,7 +427,7 @@ namespace MagicTablet.View
 
                 // RingPenFlat uses the same codes as CreateMarkingType: 0 flat, 1 ring, 2 pen.
                 // Only flat jobs get the 20-unit back margin.
-                if (lastDB.RingPenFlat == 0) // FLAT
+                if (lastDB.RingPenFlat == (int)MarkingMode.FlatMarking) // FLAT
                 {
                     App.BackMargin = 20;
                 }

@@ -1,6 +1,7 @@
 using System;
 using System.Globalization;
 using Xamarin.Forms;
+using static MagicTablet.Data.Constant;
 
 namespace MagicTablet.View
 {
@@ -16,7 +17,7 @@ namespace MagicTablet.View
             // returning null.
             int index = int.Parse(value.ToString());
 
-            if (index == 0)
+            if (index == (int)MarkingMode.FlatMarking)
             {
                 switch (Device.RuntimePlatform)
                 {
@@ -28,7 +29,7 @@ namespace MagicTablet.View
                     case Device.UWP: return ImageSource.FromFile("Images/Flat_Marking.png");
                 }
             }
-            else if (index == 1)
+            else if (index == (int)MarkingMode.RingMarking)
             {
                 switch (Device.RuntimePlatform)
                 {
@@ -37,7 +38,7 @@ namespace MagicTablet.View
                     case Device.UWP: return ImageSource.FromFile("Images/ring_Marking.png");
                 }
             }
-            else if (index == 2)
+            else if (index == (int)MarkingMode.PenMarking)
             {
                 switch (Device.RuntimePlatform)
                 {

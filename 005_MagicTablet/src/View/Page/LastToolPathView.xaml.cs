@@ -4,6 +4,7 @@ using Newtonsoft.Json;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
+using static MagicTablet.Data.Constant;
 
 namespace MagicTablet.View.Page
 {
@@ -21,7 +22,7 @@ namespace MagicTablet.View.Page
 			// fields stay null until this runs, and it also attaches both Clicked handlers.
 			InitializeComponent();
 			// The settings ToolPassView keeps for the current marking type, read back as it reads them.
-			string saved = App.CreateMarkingType == 0 ? App.SaveToolPathFlat : App.CreateMarkingType == 1 ? App.SaveToolPathRing : App.SaveToolPathPen;
+			string saved = App.CreateMarkingType == (int)MarkingMode.FlatMarking ? App.SaveToolPathFlat : App.CreateMarkingType == (int)MarkingMode.RingMarking ? App.SaveToolPathRing : App.SaveToolPathPen;
 			if (saved != null)
 				lblToolPath.Text = JsonConvert.SerializeObject(UitllTrans.ByteToStruct<EngravingDataStruct>(UitllTrans.StringToByte(saved)), Formatting.Indented);
 		}
