@@ -5,6 +5,7 @@ using Xamarin.Forms.PlatformConfiguration;
 using Xamarin.Forms.PlatformConfiguration.iOSSpecific;
 using static Xamarin.Essentials.Permissions;
 using Xamarin.Essentials;
+using MagicTablet.Data;
 
 namespace MagicTablet.View
 {
@@ -65,7 +66,7 @@ namespace MagicTablet.View
 			{
                 // LanguageIndex 0 picks the first policy address; every other language gets the
                 // /en page.
-                if(App.LanguageIndex == 0)
+                if(App.LanguageIndex == (int)LanguageOption.Korean)
 				    await Navigation.PushAsync(new PolicyNHomeView("https://www.vendor.example/privacypolicy", flag: true));
                 else
                     await Navigation.PushAsync(new PolicyNHomeView("https://www.vendor.example/en/privacy-policy/", flag: true));
@@ -73,7 +74,7 @@ namespace MagicTablet.View
 			}
 			else if (item.Unquie == "Homepage")
 			{
-                if (App.LanguageIndex == 0)
+                if (App.LanguageIndex == (int)LanguageOption.Korean)
                     await Navigation.PushAsync(new PolicyNHomeView("https://www.vendor.example", flag: false));
                 else
                     await Navigation.PushAsync(new PolicyNHomeView("https://www.vendor.example/en", flag: false));

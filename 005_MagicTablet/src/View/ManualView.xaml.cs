@@ -4,6 +4,7 @@ namespace MagicTablet.View {
     using System.Windows.Input;
     using Xamarin.Forms;
     using Xamarin.Forms.Xaml;
+    using MagicTablet.Data;
     
     
     [global::Xamarin.Forms.Xaml.XamlCompilationAttribute(global::Xamarin.Forms.Xaml.XamlCompilationOptions.Compile)]
@@ -69,7 +70,7 @@ namespace MagicTablet.View {
         {
             // Language index 0 selects the Korean slides and any other value the English
             // "SlideEng_" set.
-            if (App.LanguageIndex == 0)
+            if (App.LanguageIndex == (int)LanguageOption.Korean)
             {
                 // UWP keeps the slides under an Images folder, while other platforms resolve the
                 // bare file name.

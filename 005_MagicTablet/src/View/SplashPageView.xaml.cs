@@ -38,7 +38,7 @@ namespace MagicTablet.View
                 // The interface language becomes US only when the template database was freshly
                 // copied. On later launches LanguageIndex keeps whatever value App holds, and any
                 // value outside 0–3 leaves Localization unassigned.
-                App.LanguageIndex = 1;
+                App.LanguageIndex = (int)LanguageOption.English;
             }
             if (await DBFToolPathExists())
             {
@@ -93,19 +93,19 @@ namespace MagicTablet.View
             // Density is captured after the database and font work and before the main page is
             // built, so MainPageView can read it.
             App.DeviceDensity = DeviceDisplay.MainDisplayInfo.Density;
-            if (App.LanguageIndex == 0)
+            if (App.LanguageIndex == (int)LanguageOption.Korean)
             {
                 App.Localization = new LocalizationKor();
             }
-            else if (App.LanguageIndex == 1)
+            else if (App.LanguageIndex == (int)LanguageOption.English)
             {
                 App.Localization = new LocalizationUS();
             }
-            else if (App.LanguageIndex == 2)
+            else if (App.LanguageIndex == (int)LanguageOption.Japanese)
             {
                 App.Localization = new LocalizationJapan();
             }
-            else if (App.LanguageIndex == 3)
+            else if (App.LanguageIndex == (int)LanguageOption.France)
             {
                 App.Localization = new LocalizationFrance();
             }
