@@ -15,6 +15,7 @@ using Xamarin.Forms;
 using Xamarin.Forms.PlatformConfiguration;
 using Xamarin.Forms.PlatformConfiguration.iOSSpecific;
 using Xamarin.Forms.Xaml;
+using static MagicTablet.Data.Constant;
 
 namespace MagicTablet
 {
@@ -222,9 +223,9 @@ namespace MagicTablet
         {
             // Marking type 0 shows the template lattice size, 1 shows ring diameter and width, and
             // anything else shows pen diameter and width.
-            if (App.CreateMarkingType == 0)
+            if (App.CreateMarkingType == (int)MarkingMode.FlatMarking)
                 lb_SizeInfo.Text = "Size : " + App.TempletLatticeWidth + "x" + App.TempletLatticeHeight;
-            else if (App.CreateMarkingType == 1)
+            else if (App.CreateMarkingType == (int)MarkingMode.RingMarking)
                 lb_SizeInfo.Text = "Size D: " + App.OptionSetting.RingDiameter + " W: " + App.OptionSetting.RingWidth;
             else
                 lb_SizeInfo.Text = "Size D: " + App.OptionSetting.PenDiameter + " W: " + App.OptionSetting.PenWidth;

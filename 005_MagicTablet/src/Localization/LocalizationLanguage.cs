@@ -1,3 +1,5 @@
+using static MagicTablet.Data.Constant;
+
 namespace MagicTablet.Localization
 {
     /// <summary>
@@ -183,9 +185,9 @@ namespace MagicTablet.Localization
                 return dBidx == 0 ? DBLoadList : LastJob;
             if (idx == 2)
                 return CreateTemplate;
-            if (App.CreateMarkingType == 1)
+            if (App.CreateMarkingType == (int)MarkingMode.RingMarking)
                 return Ring;
-            if (App.CreateMarkingType == 2)
+            if (App.CreateMarkingType == (int)MarkingMode.PenMarking)
                 return Pen;
             return Flat;
         }

@@ -5,6 +5,7 @@ using System;
 using System.IO;
 using System.IO.Compression;
 using Xamarin.Forms;
+using static MagicTablet.Data.Constant;
 
 namespace MagicTablet.Draw.Utill
 {
@@ -300,8 +301,8 @@ namespace MagicTablet.Draw.Utill
                 if (App.TempletLatticeWidth > App.TempletLatticeHeight)
                 {
                     //배경화면의 View타입과 배경화면 templet의 margingap축 구하기 이값 활용
-                    if (App.CreateMarkingType == 1
-                        || App.CreateMarkingType == 2)
+                    if (App.CreateMarkingType == (int)MarkingMode.RingMarking
+                        || App.CreateMarkingType == (int)MarkingMode.PenMarking)
                     {
                         //세로가 배경화면의 margin_top축에서 - 되면서 나오는 값 템플릿에서 세로축과 같아짐
                         float Backstd = BackgroundHeight * (1 - (App.TempletLatticeHeight
@@ -423,8 +424,8 @@ namespace MagicTablet.Draw.Utill
                 if (App.TempletLatticeWidth > App.TempletLatticeHeight)
                 {
                     //배경화면의 View타입과 배경화면 templet의 margingap축 구하기 이값 활용
-                    if (App.CreateMarkingType == 1
-                        || App.CreateMarkingType == 2)
+                    if (App.CreateMarkingType == (int)MarkingMode.RingMarking
+                        || App.CreateMarkingType == (int)MarkingMode.PenMarking)
                     {
                         //세로가 배경화면의 margin_top축에서 - 되면서 나오는 값 템플릿에서 세로축과 같아짐
                         float Backstd = BackgroundHeight * (1 - (App.TempletLatticeHeight
