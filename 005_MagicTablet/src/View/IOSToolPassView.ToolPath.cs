@@ -20,7 +20,7 @@ namespace MagicTablet.View
         /// Always drops any live connection before reconnecting, so the machine starts from a new
         /// session. The beep is sent only if the reconnect succeeds.
         /// </summary>
-        private async Task um()
+        private async Task ReconnectAsync()
         {
             if (DeviceControl.IsConnected)
             {

@@ -419,11 +419,11 @@ namespace MagicTablet.View
             {
                 // EnableBluetooth receives a callback that blocks with Wait until Connecting
                 // finishes.
-                DeviceControl.EnableBluetooth(() => um().Wait());
+                DeviceControl.EnableBluetooth(() => ReconnectAsync().Wait());
             }
             else
             {
-                await um();
+                await ReconnectAsync();
             }
         }
 

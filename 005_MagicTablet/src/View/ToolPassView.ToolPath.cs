@@ -26,7 +26,7 @@ namespace MagicTablet.View
         /// Drops any existing connection before connecting again, so the connect call always starts
         /// from a closed link; the beep is sent only if the new connection came up.
         /// </summary>
-        private async Task afm()
+        private async Task ReconnectAsync()
         {
             if (DeviceControl.IsConnected)
             {

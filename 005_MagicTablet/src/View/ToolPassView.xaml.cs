@@ -476,11 +476,11 @@ namespace MagicTablet.View
             // enabled, and that callback waits on it synchronously.
             if (DeviceControl.InvokeRequired && DeviceControl.SelectedDevice is BtDeviceExtension)
             {
-                DeviceControl.EnableBluetooth(() => { afm().Wait(); });
+                DeviceControl.EnableBluetooth(() => { ReconnectAsync().Wait(); });
             }
             else
             {
-                await afm();
+                await ReconnectAsync();
             }
         }
 
