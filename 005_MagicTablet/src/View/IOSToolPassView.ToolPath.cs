@@ -37,14 +37,6 @@ namespace MagicTablet.View
 
         private async void CreateToolPathAndSend()
         {
-            // These are filled by RotaryMakeInfo as out values. Only the rotary branch reads them.
-            float startX = 0f, startY = 0f, endX = 0f, endY = 0f, markLength = 0f;
-            // Default values. MakeMarkingSizeCalculator fills them as out values in the flat-plate branch
-            // before any path uses them.
-            Point position = default(Point);
-            Size size = default(Size);
-            string startCommand = null;
-
             SKBitmap sourceBmp = ImageSave.ChangeImage(ToolPathSetBmp);
             int speed = ToolPathPostReport.GetSpeed(EngavingOptionData.Speed);
             float depth = ToolPathPostReport.GetDepth(EngavingOptionData.Depth);
@@ -61,9 +53,9 @@ namespace MagicTablet.View
                 SKBitmap resizedBmp = await ImageConverter.ResizeImage((int)(50f * App.TempletLatticeWidth), (int)(50f * App.TempletLatticeHeight), sourceBmp);
                 int inOut = ToolPathPostReport.GetRotaryInOut(EngavingOptionData.InOut);
                 int finger = ToolPathPostReport.GetRotaryFinger(EngavingOptionData.Finger);
-                // The start, end and length come from the resized bitmap before it is flipped or
-                // rotated.
-                RotaryToolPath.RotaryMakeInfo(App.CreateMarkingType, resizedBmp, finger, out startX, out startY, out endX, out endY, out markLength);
+                // X, A, I, J and the degrees per pixel come from the resized bitmap before it is
+                // flipped or rotated.
+                RotaryToolPath.RotaryMakeInfo(App.CreateMarkingType, resizedBmp, finger, out float x, out float a, out float i, out float j, out float degreesPerPixel);
 
                 SKBitmap flipBmp = DrawImageUitll.IamgeFlip(resizedBmp);
                 // Type 1 also turns the flipped image by -90 degrees, while type 2 uses it only
@@ -82,19 +74,19 @@ namespace MagicTablet.View
                 // argument, which is true for Outline.
                 if (EngavingOptionData.ToolPath == EngravingToolPath.Outline)
                 {
-                    toolPathData = await RotaryToolPath.RotoryOutNSinglePathCreate(App.CreateMarkingType, markingBmp, zClear, EngavingOptionData.RotaryDiameter, markLength, startX, startY, endX, endY, finger, inOut, speed, depth, true, Chk_MultiPoint.IsChecked, EngavingOptionData.GetMultiCount());
+                    toolPathData = await RotaryToolPath.RotoryOutNSinglePathCreate(App.CreateMarkingType, markingBmp, zClear, EngavingOptionData.RotaryDiameter, degreesPerPixel, x, a, i, j, finger, inOut, speed, depth, true, Chk_MultiPoint.IsChecked, EngavingOptionData.GetMultiCount());
                 }
                 else if (EngavingOptionData.ToolPath == EngravingToolPath.SingleLine)
                 {
-                    toolPathData = await RotaryToolPath.RotoryOutNSinglePathCreate(App.CreateMarkingType, markingBmp, zClear, EngavingOptionData.RotaryDiameter, markLength, startX, startY, endX, endY, finger, inOut, speed, depth, false, Chk_MultiPoint.IsChecked, EngavingOptionData.GetMultiCount());
+                    toolPathData = await RotaryToolPath.RotoryOutNSinglePathCreate(App.CreateMarkingType, markingBmp, zClear, EngavingOptionData.RotaryDiameter, degreesPerPixel, x, a, i, j, finger, inOut, speed, depth, false, Chk_MultiPoint.IsChecked, EngavingOptionData.GetMultiCount());
                 }
                 else if (EngavingOptionData.ToolPath == EngravingToolPath.Hatching)
                 {
-                    toolPathData = RotaryToolPath.RotaryHatchingCreate(App.CreateMarkingType, markingBmp, zClear, interval, EngavingOptionData.RotaryDiameter, markLength, startX, startY, endX, endY, finger, inOut, speed, depth, Chk_MultiPoint.IsChecked, EngavingOptionData.GetMultiCount());
+                    toolPathData = RotaryToolPath.RotaryHatchingCreate(App.CreateMarkingType, markingBmp, zClear, interval, EngavingOptionData.RotaryDiameter, degreesPerPixel, x, a, i, j, finger, inOut, speed, depth, Chk_MultiPoint.IsChecked, EngavingOptionData.GetMultiCount());
                 }
                 else if (EngavingOptionData.ToolPath == EngravingToolPath.OutlineHatching)
                 {
-                    toolPathData = await RotaryToolPath.RotaryHatchingOutCreate(App.CreateMarkingType, markingBmp, zClear, interval, EngavingOptionData.RotaryDiameter, markLength, startX, startY, endX, endY, finger, inOut, speed, depth, Chk_MultiPoint.IsChecked, EngavingOptionData.GetMultiCount());
+                    toolPathData = await RotaryToolPath.RotaryHatchingOutCreate(App.CreateMarkingType, markingBmp, zClear, interval, EngavingOptionData.RotaryDiameter, degreesPerPixel, x, a, i, j, finger, inOut, speed, depth, Chk_MultiPoint.IsChecked, EngavingOptionData.GetMultiCount());
                 }
             }
             else
@@ -109,7 +101,7 @@ namespace MagicTablet.View
                 // 0.5.
                 SKBitmap resizedBmp = await ImageConverter.ResizeImage((int)(50f * App.TempletLatticeWidth * gap), (int)(50f * App.TempletLatticeHeight * gap), sourceBmp);
                 float ratio = 1f / gap;
-                ToolPathCreate.MakeMarkingSizeCalculator(resizedBmp, ratio, out position, out size);
+                ToolPathCreate.MakeMarkingSizeCalculator(resizedBmp, ratio, out Point position, out Size size);
 
                 // If the path type matches none of these, toolPathData stays empty and that empty
                 // string is what gets sent.
@@ -147,7 +139,7 @@ namespace MagicTablet.View
                     // The constructor fills startCommand as an out value. That command is written to the
                     // machine before the send and stop handlers are attached, so it goes out
                     // first.
-                    create = new PhotoMarkingCreate(dithering.GetBitmap(), 1f / ctl_PhotoMarking.DrawRatio, (int)depth, speed, position, size, measureHeight, out startCommand);
+                    create = new PhotoMarkingCreate(dithering.GetBitmap(), 1f / ctl_PhotoMarking.DrawRatio, (int)depth, speed, position, size, measureHeight, out string startCommand);
                     if (DeviceControl.IsConnected)
                     {
                         DeviceControl.Write(startCommand);

@@ -65,15 +65,9 @@ namespace MagicTablet.View
                 int inout = ToolPathPostReport.GetRotaryInOut(EngavingOptionData.InOut);
                 int finger = ToolPathPostReport.GetRotaryFinger(EngavingOptionData.Finger);
 
-                float startAngle = 0;
-                float overlab = 0;
-                float revCount = 0;
-                float rowOffset = 0;
-                float rowStart = 0;
-
-                // Fills the start angle, overlap, revolution count and row offsets from the
-                // resized image.
-                RotaryToolPath.RotaryMakeInfo(App.CreateMarkingType, resizeImage, finger, out startAngle, out overlab, out revCount, out rowOffset, out rowStart);
+                // Fills the X, A, I and J values of the rotary start command and the degrees per
+                // pixel from the resized image.
+                RotaryToolPath.RotaryMakeInfo(App.CreateMarkingType, resizeImage, finger, out float x, out float a, out float i, out float j, out float degreesPerPixel);
                 SKBitmap flip = DrawImageUitll.IamgeFlip(resizeImage);
                 // Type 1 needs the flipped image turned by -90 degrees before path creation; type
                 // 2 uses the flipped image as it is.
@@ -90,22 +84,22 @@ namespace MagicTablet.View
                 // argument, true for outline and false for single-line.
                 if (EngavingOptionData.ToolPath == EngravingToolPath.Outline)
                 {
-                    string retStr = await RotaryToolPath.RotoryOutNSinglePathCreate(App.CreateMarkingType, skBitmap, zAxis, EngavingOptionData.RotaryDiameter, rowStart, startAngle, overlab, revCount, rowOffset, finger, inout, speed, depth, true, Chk_MultiPoint.IsChecked || Chk_Enable.IsChecked, EngavingOptionData.GetMultiCount());
+                    string retStr = await RotaryToolPath.RotoryOutNSinglePathCreate(App.CreateMarkingType, skBitmap, zAxis, EngavingOptionData.RotaryDiameter, degreesPerPixel, x, a, i, j, finger, inout, speed, depth, true, Chk_MultiPoint.IsChecked || Chk_Enable.IsChecked, EngavingOptionData.GetMultiCount());
                     senddata = retStr;
                 }
                 else if (EngavingOptionData.ToolPath == EngravingToolPath.Single)
                 {
-                    string retStr = await RotaryToolPath.RotoryOutNSinglePathCreate(App.CreateMarkingType, skBitmap, zAxis, EngavingOptionData.RotaryDiameter, rowStart, startAngle, overlab, revCount, rowOffset, finger, inout, speed, depth, false, Chk_MultiPoint.IsChecked || Chk_Enable.IsChecked, EngavingOptionData.GetMultiCount());
+                    string retStr = await RotaryToolPath.RotoryOutNSinglePathCreate(App.CreateMarkingType, skBitmap, zAxis, EngavingOptionData.RotaryDiameter, degreesPerPixel, x, a, i, j, finger, inout, speed, depth, false, Chk_MultiPoint.IsChecked || Chk_Enable.IsChecked, EngavingOptionData.GetMultiCount());
                     senddata = retStr;
                 }
                 else if (EngavingOptionData.ToolPath == EngravingToolPath.Hatching)
                 {
-                    senddata = RotaryToolPath.RotaryHatchingCreate(App.CreateMarkingType, skBitmap, zAxis, interval, EngavingOptionData.RotaryDiameter, rowStart, startAngle, overlab, revCount, rowOffset, finger, inout, speed, depth, Chk_MultiPoint.IsChecked || Chk_Enable.IsChecked, EngavingOptionData.GetMultiCount());
+                    senddata = RotaryToolPath.RotaryHatchingCreate(App.CreateMarkingType, skBitmap, zAxis, interval, EngavingOptionData.RotaryDiameter, degreesPerPixel, x, a, i, j, finger, inout, speed, depth, Chk_MultiPoint.IsChecked || Chk_Enable.IsChecked, EngavingOptionData.GetMultiCount());
 
                 }
                 else if (EngavingOptionData.ToolPath == EngravingToolPath.OutlineHatching)
                 {
-                    string retStr = await RotaryToolPath.RotaryHatchingOutCreate(App.CreateMarkingType, skBitmap, zAxis, interval, EngavingOptionData.RotaryDiameter, rowStart, startAngle, overlab, revCount, rowOffset, finger, inout, speed, depth, Chk_MultiPoint.IsChecked || Chk_Enable.IsChecked, EngavingOptionData.GetMultiCount());
+                    string retStr = await RotaryToolPath.RotaryHatchingOutCreate(App.CreateMarkingType, skBitmap, zAxis, interval, EngavingOptionData.RotaryDiameter, degreesPerPixel, x, a, i, j, finger, inout, speed, depth, Chk_MultiPoint.IsChecked || Chk_Enable.IsChecked, EngavingOptionData.GetMultiCount());
                     senddata = retStr;
                 }
             }
@@ -114,18 +108,18 @@ namespace MagicTablet.View
                 // The flat path calls take depth as an int, so it is scaled by 200 before the
                 // casts below; a depth of 0.05 becomes 10.
                 depth *= 200;
-                float kk = GetGapData();
-                // The image is enlarged by the gap factor kk and SX = 1/kk scales paths back, e.g.
-                // kk = 2 gives a 400 x 200 image with SX = 0.5.
-                SKBitmap resizeImage = await ImageConverter.ResizeImage((int)(50 * App.TempletLatticeWidth*kk), (int)(50 * App.TempletLatticeHeight * kk), tmpBmp);
-                float SX = 1 / kk;
+                float gap = GetGapData();
+                // The image is enlarged by the gap factor and SX = 1/gap scales paths back, e.g.
+                // gap = 2 gives a 400 x 200 image with SX = 0.5.
+                SKBitmap resizeImage = await ImageConverter.ResizeImage((int)(50 * App.TempletLatticeWidth*gap), (int)(50 * App.TempletLatticeHeight * gap), tmpBmp);
+                float SX = 1 / gap;
                 ToolPathLib.Plane.ToolPathCreate.MakeMarkingSizeCalculator(resizeImage,SX, out Point marginPoint, out Size imageWidthHeight);
                 if (EngavingOptionData.ToolPath == EngravingToolPath.Outline || EngavingOptionData.ToolPath == EngravingToolPath.Single)
                 {
-                    bool set = true;
+                    bool isOutline = true;
                     if(EngavingOptionData.ToolPath == EngravingToolPath.Single)
-                        set = false;
-                    senddata = await ToolPathLib.Plane.ToolPathCreate.SendOutLineNSingle(resizeImage, SX, zAxis, (int)depth, speed, marginPoint, imageWidthHeight, set, measure);
+                        isOutline = false;
+                    senddata = await ToolPathLib.Plane.ToolPathCreate.SendOutLineNSingle(resizeImage, SX, zAxis, (int)depth, speed, marginPoint, imageWidthHeight, isOutline, measure);
                 }
                 else if (EngavingOptionData.ToolPath == EngravingToolPath.Hatching)
                 {
