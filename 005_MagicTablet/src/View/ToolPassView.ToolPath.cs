@@ -84,13 +84,11 @@ namespace MagicTablet.View
                 // argument, true for outline and false for single-line.
                 if (EngavingOptionData.ToolPath == EngravingToolPath.Outline)
                 {
-                    string retStr = await RotaryToolPath.RotoryOutNSinglePathCreate(App.CreateMarkingType, skBitmap, zAxis, EngavingOptionData.RotaryDiameter, degreesPerPixel, x, a, i, j, finger, inout, speed, depth, true, Chk_MultiPoint.IsChecked || Chk_Enable.IsChecked, EngavingOptionData.GetMultiCount());
-                    senddata = retStr;
+                    senddata = await RotaryToolPath.RotoryOutNSinglePathCreate(App.CreateMarkingType, skBitmap, zAxis, EngavingOptionData.RotaryDiameter, degreesPerPixel, x, a, i, j, finger, inout, speed, depth, true, Chk_MultiPoint.IsChecked || Chk_Enable.IsChecked, EngavingOptionData.GetMultiCount());
                 }
                 else if (EngavingOptionData.ToolPath == EngravingToolPath.Single)
                 {
-                    string retStr = await RotaryToolPath.RotoryOutNSinglePathCreate(App.CreateMarkingType, skBitmap, zAxis, EngavingOptionData.RotaryDiameter, degreesPerPixel, x, a, i, j, finger, inout, speed, depth, false, Chk_MultiPoint.IsChecked || Chk_Enable.IsChecked, EngavingOptionData.GetMultiCount());
-                    senddata = retStr;
+                    senddata = await RotaryToolPath.RotoryOutNSinglePathCreate(App.CreateMarkingType, skBitmap, zAxis, EngavingOptionData.RotaryDiameter, degreesPerPixel, x, a, i, j, finger, inout, speed, depth, false, Chk_MultiPoint.IsChecked || Chk_Enable.IsChecked, EngavingOptionData.GetMultiCount());
                 }
                 else if (EngavingOptionData.ToolPath == EngravingToolPath.Hatching)
                 {
@@ -99,8 +97,7 @@ namespace MagicTablet.View
                 }
                 else if (EngavingOptionData.ToolPath == EngravingToolPath.OutlineHatching)
                 {
-                    string retStr = await RotaryToolPath.RotaryHatchingOutCreate(App.CreateMarkingType, skBitmap, zAxis, interval, EngavingOptionData.RotaryDiameter, degreesPerPixel, x, a, i, j, finger, inout, speed, depth, Chk_MultiPoint.IsChecked || Chk_Enable.IsChecked, EngavingOptionData.GetMultiCount());
-                    senddata = retStr;
+                    senddata = await RotaryToolPath.RotaryHatchingOutCreate(App.CreateMarkingType, skBitmap, zAxis, interval, EngavingOptionData.RotaryDiameter, degreesPerPixel, x, a, i, j, finger, inout, speed, depth, Chk_MultiPoint.IsChecked || Chk_Enable.IsChecked, EngavingOptionData.GetMultiCount());
                 }
             }
             else
