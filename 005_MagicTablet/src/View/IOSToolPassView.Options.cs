@@ -13,6 +13,7 @@ using System.Threading.Tasks;
 using ToolPathLib;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
+using static MagicTablet.Data.Constant;
 
 namespace MagicTablet.View
 {
@@ -80,7 +81,7 @@ namespace MagicTablet.View
             #endregion
 
             // Only non-flat marking types limit the tool path picker with IsRingNPenSelect.
-            if (App.CreateMarkingType != 0)
+            if (App.CreateMarkingType != (int)MarkingMode.FlatMarking)
             {
                 ToolPathControl.IsRingNPenSelect();
             }
@@ -441,7 +442,7 @@ namespace MagicTablet.View
 
                 // Marking types 1 and 2 hide PhotoMarking presets. Their entries still stay in the
                 // list, so ChangeToolPathOption can still match them by ID.
-                if (App.CreateMarkingType == 1 || App.CreateMarkingType == 2)
+                if (App.CreateMarkingType == (int)MarkingMode.RingMarking || App.CreateMarkingType == (int)MarkingMode.PenMarking)
                 {
                     if (EngavingOptionList[currIdx].ToolPath != EngravingToolPath.PhotoMarking)
                     {
@@ -489,7 +490,7 @@ namespace MagicTablet.View
         /// </summary>
         private void FirstCustomDataCreate()
         {
-            if (App.CreateMarkingType == 0)
+            if (App.CreateMarkingType == (int)MarkingMode.FlatMarking)
             {
                 if (App.SaveToolPathFlat != null)
                 {
@@ -508,7 +509,7 @@ namespace MagicTablet.View
                     EngavingOptionList.Add(item);
                 }
             }
-            else if (App.CreateMarkingType == 1)
+            else if (App.CreateMarkingType == (int)MarkingMode.RingMarking)
             {
                 if (App.SaveToolPathRing != null)
                 {
@@ -527,7 +528,7 @@ namespace MagicTablet.View
                     EngavingOptionList.Add(item);
                 }
             }
-            else if (App.CreateMarkingType == 2)
+            else if (App.CreateMarkingType == (int)MarkingMode.PenMarking)
             {
                 if (App.SaveToolPathPen != null)
                 {
@@ -649,11 +650,11 @@ namespace MagicTablet.View
 
             // An unknown marking type builds the string but assigns it to no slot.
             string value = UitllTrans.ByteToString(UitllTrans.StructToBytes(ream));
-            if (App.CreateMarkingType == 0)
+            if (App.CreateMarkingType == (int)MarkingMode.FlatMarking)
                 App.SaveToolPathFlat = value;
-            else if (App.CreateMarkingType == 1)
+            else if (App.CreateMarkingType == (int)MarkingMode.RingMarking)
                 App.SaveToolPathRing = value;
-            else if (App.CreateMarkingType == 2)
+            else if (App.CreateMarkingType == (int)MarkingMode.PenMarking)
                 App.SaveToolPathPen = value;
 
             // SaveSateValues runs before SavePropertiesAsync so that the slot values are in the
@@ -671,9 +672,9 @@ namespace MagicTablet.View
         private EngravingData ReadStructToolPath()
         {
             byte[] temResult;
-            if (App.CreateMarkingType == 0)
+            if (App.CreateMarkingType == (int)MarkingMode.FlatMarking)
                 temResult = UitllTrans.StringToByte(App.SaveToolPathFlat);
-            else if (App.CreateMarkingType == 1)
+            else if (App.CreateMarkingType == (int)MarkingMode.RingMarking)
                 temResult = UitllTrans.StringToByte(App.SaveToolPathRing);
             else
                 temResult = UitllTrans.StringToByte(App.SaveToolPathPen);

@@ -12,6 +12,7 @@ using ToolPathLib.Rotary;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using Xamarin.Essentials;
+using static MagicTablet.Data.Constant;
 namespace MagicTablet.View
 {
     public partial class IOSToolPassView : ContentPage
@@ -48,7 +49,7 @@ namespace MagicTablet.View
 
             // Marking types 1 and 2 take the rotary path, and any other value takes the flat-plate
             // path. The grid size is scaled by 50 to give the bitmap size in pixels.
-            if (App.CreateMarkingType == 1 || App.CreateMarkingType == 2)
+            if (App.CreateMarkingType == (int)MarkingMode.RingMarking || App.CreateMarkingType == (int)MarkingMode.PenMarking)
             {
                 SKBitmap resizedBmp = await ImageConverter.ResizeImage((int)(50f * App.TempletLatticeWidth), (int)(50f * App.TempletLatticeHeight), sourceBmp);
                 int inOut = ToolPathPostReport.GetRotaryInOut(EngavingOptionData.InOut);
@@ -60,7 +61,7 @@ namespace MagicTablet.View
                 SKBitmap flipBmp = DrawImageUitll.IamgeFlip(resizedBmp);
                 // Type 1 also turns the flipped image by -90 degrees, while type 2 uses it only
                 // flipped.
-                if (App.CreateMarkingType == 1)
+                if (App.CreateMarkingType == (int)MarkingMode.RingMarking)
                 {
                     markingBmp = DrawImageUitll.ImageRotate(flipBmp, -90d);
                 }

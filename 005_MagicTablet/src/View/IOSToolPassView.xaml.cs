@@ -15,6 +15,7 @@ using Xamarin.Forms;
 using Xamarin.Forms.PlatformConfiguration;
 using Xamarin.Forms.PlatformConfiguration.iOSSpecific;
 using Xamarin.Forms.Xaml;
+using static MagicTablet.Data.Constant;
 
 namespace MagicTablet.View
 {
@@ -149,11 +150,11 @@ namespace MagicTablet.View
             lb_Round.Text = App.Localization.Round;
             lb_Flat.Text = App.Localization.Flat;
             lb_MarkingStart.Text = App.Localization.MarkingStart;
-            if(App.CreateMarkingType == 0)
+            if(App.CreateMarkingType == (int)MarkingMode.FlatMarking)
             {
                 lb_Surface.Text = App.Localization.SurfaceMeasure;
             }
-            else if (App.CreateMarkingType == 1)
+            else if (App.CreateMarkingType == (int)MarkingMode.RingMarking)
             {
                 lb_Surface.Text = App.Localization.RingOption;
                 Lb_MultiPoint.Text = App.Localization.MultiPoint;
@@ -274,14 +275,14 @@ namespace MagicTablet.View
 
         private void OptionViewCreate()
         {
-            if (App.CreateMarkingType == 0)
+            if (App.CreateMarkingType == (int)MarkingMode.FlatMarking)
             {
                 Grd_FlatMeasure.IsVisible = true;
                 // Flat marking turns rotary mode off; the ring and pen branches below turn it on
                 // and start from the outside and flat-finger settings.
                 EngavingOptionData.RotaryModeSet = RotaryMode.OFF;
             }
-            else if (App.CreateMarkingType == 1)
+            else if (App.CreateMarkingType == (int)MarkingMode.RingMarking)
             {
                 EngavingOptionData.RotaryModeSet = RotaryMode.ON;
                 EngavingOptionData.InOut = RotaryInOut.Out;

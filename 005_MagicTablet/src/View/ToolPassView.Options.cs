@@ -69,7 +69,7 @@ namespace MagicTablet.View
 
             // This only runs when CreateMarkingType is nonzero. Keep the tool path picker in step
             // with the marking mode before the surface icon is set.
-            if (App.CreateMarkingType != 0) ToolPathControl.IsRingNPenSelect();
+            if (App.CreateMarkingType != (int)MarkingMode.FlatMarking) ToolPathControl.IsRingNPenSelect();
             Btn_SurfaceMeasureMent.Source = EngravingUtill.GetSurfaceImageSource(SurfaceData);
 
             // SingleLine, Outline and PhotoMarking draw no hatch lines, so the hatching interval

@@ -16,6 +16,7 @@ using ToolPathLib.Plane;
 using ToolPathLib.Rotary;
 using ToolPathLib;
 using MagicTablet.Utill;
+using static MagicTablet.Data.Constant;
 
 
 namespace MagicTablet.View
@@ -57,7 +58,7 @@ namespace MagicTablet.View
             string senddata = "";
             // rotary_Marking
 
-            if (App.CreateMarkingType == 1 || App.CreateMarkingType == 2)
+            if (App.CreateMarkingType == (int)MarkingMode.RingMarking || App.CreateMarkingType == (int)MarkingMode.PenMarking)
             {
                 // Types 1 and 2 are the ring (rotary) markings; the work image is 50 pixels per
                 // lattice unit, so a 4 x 2 template gives 200 x 100 pixels.
@@ -71,7 +72,7 @@ namespace MagicTablet.View
                 SKBitmap flip = DrawImageUitll.IamgeFlip(resizeImage);
                 // Type 1 needs the flipped image turned by -90 degrees before path creation; type
                 // 2 uses the flipped image as it is.
-                if (App.CreateMarkingType == 1)
+                if (App.CreateMarkingType == (int)MarkingMode.RingMarking)
                 {
                     skBitmap = DrawImageUitll.ImageRotate(flip, -90);
                 }

@@ -15,6 +15,7 @@ using Xamarin.Forms;
 using Xamarin.Forms.PlatformConfiguration.AndroidSpecific;
 using Xamarin.Forms.PlatformConfiguration.iOSSpecific;
 using Xamarin.Forms.Xaml;
+using static MagicTablet.Data.Constant;
 
 namespace MagicTablet.View
 {
@@ -109,11 +110,11 @@ namespace MagicTablet.View
             lb_Flat.Text = App.Localization.Flat;
             lb_MarkingStart.Text = App.Localization.MarkingStart;
 
-            if (App.CreateMarkingType == 0)
+            if (App.CreateMarkingType == (int)MarkingMode.FlatMarking)
             {
                 lb_Surface.Text = App.Localization.SurfaceMeasure;
             }
-            else if (App.CreateMarkingType == 1)
+            else if (App.CreateMarkingType == (int)MarkingMode.RingMarking)
             {
                 lb_Surface.Text = App.Localization.RingOption;
                 Lb_MultiPoint.Text = App.Localization.MultiPoint;
@@ -296,12 +297,12 @@ namespace MagicTablet.View
         /// </summary>
         void OptionViewCreate()
         {
-            if (App.CreateMarkingType == 0)
+            if (App.CreateMarkingType == (int)MarkingMode.FlatMarking)
             {
                 Grd_FlatMeasure.IsVisible = true;
                 EngavingOptionData.RotaryModeSet = RotaryMode.OFF;
             }
-            else if (App.CreateMarkingType == 1)
+            else if (App.CreateMarkingType == (int)MarkingMode.RingMarking)
             {
                 EngavingOptionData.RotaryModeSet = RotaryMode.ON;
                 EngavingOptionData.InOut = RotaryInOut.Out;
