@@ -552,14 +552,14 @@ namespace MagicTablet.View
         private void OnSelectEngraving(int idx)
         {
             SelectIdx = idx;
-            NonSelctButtonChnage(idx);
+            HighlightButtonAndApplyOption(idx);
         }
 
         /// <summary>
         /// Buttons are matched by comparing CommandParameter and the ID as strings. Only the
         /// matching button gets the highlight colours; all others are reset.
         /// </summary>
-        private void NonSelctButtonChnage(int idx)
+        private void HighlightButtonAndApplyOption(int idx)
         {
             foreach (Xamarin.Forms.View item in ST_EngravigOption.Children)
             {

@@ -611,11 +611,11 @@ namespace MagicTablet.View
             SelectIdx = idx;
             // Highlights the button, then loads the matching preset into EngavingOptionData and
             // refreshes the UI.
-            NonSelctButtonChnage(idx);
+            HighlightButtonAndApplyOption(idx);
 
         }
 
-        void NonSelctButtonChnage(int idx) /**<각선택한 메뉴 버튼 컬러 변경*/
+        void HighlightButtonAndApplyOption(int idx) /**<각선택한 메뉴 버튼 컬러 변경*/
         {
             foreach (Xamarin.Forms.View view in ST_EngravigOption.Children)
             {
