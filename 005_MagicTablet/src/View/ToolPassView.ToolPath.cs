@@ -60,7 +60,7 @@ namespace MagicTablet.View
 
             if (App.CreateMarkingType == (int)MarkingMode.RingMarking || App.CreateMarkingType == (int)MarkingMode.PenMarking)
             {
-                // Types 1 and 2 are the ring (rotary) markings; the work image is 50 pixels per
+                // Ring and pen are the rotary markings; the work image is 50 pixels per
                 // lattice unit, so a 4 x 2 template gives 200 x 100 pixels.
                 SKBitmap resizeImage = await ImageConverter.ResizeImage((int)(50 * App.TempletLatticeWidth), (int)(50 * App.TempletLatticeHeight), tmpBmp);
                 int inout = ToolPathPostReport.GetRotaryInOut(EngavingOptionData.InOut);
