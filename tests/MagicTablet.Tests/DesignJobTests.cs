@@ -59,6 +59,24 @@ namespace MagicTablet.Tests
         }
 
         [Fact]
+        public void RingSizeOfALonePointIsRefused()
+        {
+            AppRun.Start();
+            AppRun.Press(AppRun.Get<Grid>(AppRun.Page, "grd_Ring"));
+            Page page = Assert.IsType<RingNPenSizeView>(AppRun.Page);
+            Button Key(string key) => Find<Button>(page, b => (string)b.CommandParameter == key);
+            AppRun.Tap(Host.Invoke(() => (Button)AppRun.Get<StackLayout>(page, "st_SaveSizeList").Children[0]));
+            while (Host.Invoke(() => AppRun.Get<Button>(page, "Btn_EntryDiameter").Text) != "")
+                AppRun.Tap(Key("back"));
+            AppRun.Tap(Key("."));
+
+            AppRun.Tap(Find<ImageButton>(page, b => Image(b) == "NextView.png"));
+
+            Assert.Equal(App.Localization.NoSizeWaring, Host.Alerts.Last().Message);
+            Assert.IsType<RingNPenSizeView>(AppRun.Page);
+        }
+
+        [Fact]
         public void PenDesignIsSentWithThePenDiameterAndItsMultiPoint()
         {
             Page toolPath = ConnectedToolPathOfText("grd_Pen");
