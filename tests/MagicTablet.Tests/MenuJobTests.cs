@@ -296,6 +296,9 @@ namespace MagicTablet.Tests
             AppRun.Tap(Templet("PlateSample"));
             Until(() => sizes.Children.Count == 3);
             Assert.Equal(new[] { "50x30", "80x50", "100x60" }, Sizes());
+            // A delete answered with Cancel leaves the template chosen: the size added next is its own.
+            AnswerApplyAlert(false);
+            AppRun.Tap(AppRun.Get<ImageButton>(select, "Btn_DelTemplet"));
             AppRun.Tap(AppRun.Get<ImageButton>(select, "Btn_AddSize"));
             var sizeAdd = AppRun.Get<SampleSizeControl>(select, "SizeAddControl");
             Entry width = AppRun.Get<Entry>(sizeAdd, "Txt_StartSize"), height = AppRun.Get<Entry>(sizeAdd, "Txt_EndSize");
@@ -309,6 +312,7 @@ namespace MagicTablet.Tests
             AppRun.Tap(ButtonOf(sizeAdd, "CheckApply.png"));
             Until(() => sizes.Children.Count == 4);
             Assert.Contains("70x40", Sizes());
+            Assert.Contains("70x40", (await App.SelectSampleDB.GetSizeAsync("PlateSample")).Select(s => s.Size));
             AppRun.Tap(Size("70x40"));
             Assert.IsType<SelectTemplateView>(AppRun.Page);
             AnswerApplyAlert(true);
