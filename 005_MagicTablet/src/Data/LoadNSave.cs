@@ -27,16 +27,16 @@ namespace MagicTablet.Data
 
             using (SKData BitmapData = SKData.CreateCopy(bitmapData))
             using (SKImage image = SKImage.FromEncodedData(BitmapData))
-            using (SKBitmap well = SKBitmap.FromImage(image))
+            using (SKBitmap decoded = SKBitmap.FromImage(image))
             {
-                SKBitmap bitmap = new SKBitmap(well.Width, well.Height, SKColorType.Bgra8888, SKAlphaType.Premul);
+                SKBitmap bitmap = new SKBitmap(decoded.Width, decoded.Height, SKColorType.Bgra8888, SKAlphaType.Premul);
                 using (SKCanvas canvas = new SKCanvas(bitmap))
                 {
                     // Clear makes the new bitmap transparent first, so transparent areas of the source
                     // stay transparent.
                     canvas.Clear();
-                    SKRect rect = new SKRect(0, 0, well.Width, well.Height);
-                    canvas.DrawBitmap(well, rect);
+                    SKRect rect = new SKRect(0, 0, decoded.Width, decoded.Height);
+                    canvas.DrawBitmap(decoded, rect);
                 }
 
                 return bitmap;
@@ -52,10 +52,10 @@ namespace MagicTablet.Data
 
             using (SKData BitmapData = SKData.CreateCopy(bitmapData))
             using (SKImage image = SKImage.FromEncodedData(BitmapData))
-            using (SKBitmap well = SKBitmap.FromImage(image))
+            using (SKBitmap decoded = SKBitmap.FromImage(image))
             {
-                App.TempletWidth = well.Width;
-                App.TempletHeight = well.Height;
+                App.TempletWidth = decoded.Width;
+                App.TempletHeight = decoded.Height;
             }
         }
         #endregion
