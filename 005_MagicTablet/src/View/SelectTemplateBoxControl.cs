@@ -393,15 +393,15 @@ namespace MagicTablet.View
         /// <summary>
         /// Lays the chosen list out three per row, left to right, relying on the three 48-wide
         /// columns in the XAML. A wrap happens when col reaches 3: the item goes to column 0 of the
-        /// next row and bb is set, so the next item first skips to column 1. Without bb, that next
-        /// item would land on column 0 again. Example with 5 items: (r0,c0) (r0,c1) (r0,c2) (r1,c0)
-        /// (r1,c1).
+        /// next row and wrapped is set, so the next item first skips to column 1. Without wrapped,
+        /// that next item would land on column 0 again. Example with 5 items: (r0,c0) (r0,c1)
+        /// (r0,c2) (r1,c0) (r1,c1).
         /// </summary>
         private void NewBtnCrate(int index)
         {
             int row = 0;
             int col = 0;
-            bool bb = false;
+            bool wrapped = false;
             int lstcnt = 0;
             List<string> lst = lst_Constellation;
 
@@ -466,10 +466,10 @@ namespace MagicTablet.View
             {
                 if (grd_TemplateSample.ColumnDefinitions.Count > col && grd_TemplateSample.RowDefinitions.Count > row)
                 {
-                    if (bb == true)
+                    if (wrapped == true)
                     {
                         col++;
-                        bb = false;
+                        wrapped = false;
                     }
                     AddBtn(lst[i], i, row, col);
                     col++;
@@ -483,7 +483,7 @@ namespace MagicTablet.View
                     if (grd_TemplateSample.RowDefinitions.Count > row)
                     {
                         AddBtn(lst[i], i, row, col);
-                        bb = true;
+                        wrapped = true;
                     }
 
                 }
