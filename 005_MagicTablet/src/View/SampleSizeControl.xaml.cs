@@ -25,11 +25,11 @@ namespace MagicTablet.View
         void OnApplyClicked(object sender, EventArgs e)
         {
             String text = "";
-            float.TryParse(Txt_StartSize.Text, out float s);
-            float.TryParse(Txt_EndSize.Text, out float ss);
+            float.TryParse(Txt_StartSize.Text, out float startSize);
+            float.TryParse(Txt_EndSize.Text, out float endSize);
             // A failed parse leaves 0, so text that is not a number is rejected here along with
             // zero and negatives.
-            if (Txt_StartSize.Text == "" || Txt_EndSize.Text == "" || s <= 0 || ss <= 0)
+            if (Txt_StartSize.Text == "" || Txt_EndSize.Text == "" || startSize <= 0 || endSize <= 0)
             {
                 App.DisplayAlert(App.Localization.Waring, App.Localization.SizeNull, App.Localization.OK);
                 return;
