@@ -133,13 +133,11 @@ namespace ToolPathLib.Plane
                 return;
             }
 
-            bool bln2;
-
             // Only the very first point carries the leading speed command.
             if (Xvalue == 0 && Yvalue == 0)
-                bln2 = await SendData(command.PhotoNextStepString(PhotoData[0][0],true,this.SizeGap));
+                await SendData(command.PhotoNextStepString(PhotoData[0][0],true,this.SizeGap));
             else
-                bln2 = await SendData(command.PhotoNextStepString(PhotoData[Yvalue][Xvalue],false,this.SizeGap));
+                await SendData(command.PhotoNextStepString(PhotoData[Yvalue][Xvalue],false,this.SizeGap));
 
             Xvalue++;
 
