@@ -537,7 +537,7 @@ namespace ToolPathLib.Plane
         /// <returns>비교된 배열 </returns>
         public static Point[][] DistintArray(Point[][] data)
         {
-            var data2 = new List<Point[]>();
+            var kept = new List<Point[]>();
             var checkIn = false;
             for (var i = 0; i < data.Length; i++)
             {
@@ -568,15 +568,15 @@ namespace ToolPathLib.Plane
                 }
                 if (!checkIn)
                 {
-                    data2.Add(data[i]);
+                    kept.Add(data[i]);
                 }
             }
-            var data3 = new Point[data2.Count][];
-            for (int i = 0;i<data2.Count;i++)
+            var keptArray = new Point[kept.Count][];
+            for (int i = 0;i<kept.Count;i++)
             {
-                data3[i] = data2[i];
+                keptArray[i] = kept[i];
             }
-            return data3;
+            return keptArray;
         }
     }
     
