@@ -28,9 +28,9 @@ namespace MagicTablet
             {
                 if (objForFind is ContentView ci)
                 {
-                    if (ci.Content is Layout aa)
+                    if (ci.Content is Layout contentLayout)
                     {
-                        var target = SearchXamlName(aa, name);
+                        var target = SearchXamlName(contentLayout, name);
                         // A match of the wrong type does not end the search; the walk moves on to
                         // the next ancestor.
                         if (target != null && target is T t)
