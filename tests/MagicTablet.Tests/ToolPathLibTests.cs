@@ -144,6 +144,15 @@ namespace MagicTablet.Tests
             var dots = Drawn.ZzMoves(commands).Where(m => m.Z == 60).ToList();
             Assert.Equal(new double[] { -10, -7, -5, -2, 0, 2, 5, 7 }, dots.Select(m => m.X).OrderBy(v => v));
             Assert.All(dots, m => Assert.Equal(-2, m.Y));
+
+            // The machine's pace replies: one cut off right after "NP", then statuses rising round after round,
+            // each three rises asking for a 10 ms shorter interval.
+            Host.Invoke(() => photo.IntervalControl("!NP"));
+            for (int round = 0; round < 3; round++)
+                foreach (char status in "0123456789")
+                    Host.Invoke(() => photo.IntervalControl("!NP" + status));
+            Host.WaitIdle();
+            Assert.True(photo.Interval > 0);
         }
 
         [OpenCvFact]

@@ -73,9 +73,9 @@ namespace ToolPathLib.Plane
             {
                 int index = CallBack.IndexOf("NP") + 2;
                 int StatusVal = 0;
-                // Only one character after "NP" is read, so the status is 0 to 9; a non-digit
-                // leaves it 0.
-                int.TryParse(CallBack[index].ToString(), out StatusVal);
+                // Only one character after "NP" is read, so the status is 0 to 9; a non-digit, or
+                // nothing when the reply ends at "NP", leaves it 0.
+                int.TryParse(CallBack.Substring(index, Math.Min(1, CallBack.Length - index)), out StatusVal);
                 // Adjustment stays off until a status above 5 is seen once, then stays on for
                 // good.
                 if (StatusVal > 5)
@@ -162,15 +162,15 @@ namespace ToolPathLib.Plane
         }
 
         /// <summary>
-        /// flag true slows (longer interval); false speeds up. Nothing bounds the result, and
-        /// reaching zero or below would make the Timer throw.
+        /// flag true slows (longer interval); false speeds up, down to 10 ms, since an interval of
+        /// zero or below would make the Timer throw.
         /// </summary>
         public async Task<bool> SettingInterval(bool flag)
         {
             timer.Stop();
             if (flag)
                 this.Interval += 10;
-            else
+            else if (this.Interval > 10)
                 this.Interval -= 10;
 
             timer.Interval = this.Interval;
