@@ -100,6 +100,13 @@ namespace MagicTablet.Tests
             // Each entry is its own number, so no two jobs are the same.
             Assert.Equal(3, jobs.Distinct().Count());
             Assert.All(shown, entry => Assert.Equal(2, entry.IsWork));
+
+            // A shorter range applied after marking starts over at its first entry.
+            AppRun.Type(AppRun.Get<Entry>(page, "txt_EndRange"), "2");
+            AppRun.Tap(AppRun.Get<Button>(page, "btn_WorkRangeSet"));
+            AppRun.Tap(AppRun.Get<Button>(page, "btn_MarkingStart"));
+            Until(() => page.model.MarkingList[0].IsWork == 2);
+            Assert.Equal(4, Jobs().Length);
         }
 
         [Fact]

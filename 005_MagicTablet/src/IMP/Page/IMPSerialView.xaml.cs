@@ -325,6 +325,7 @@ namespace MagicTablet.IMP.Page
         {
             model.MarkingList.Clear();
             CurrentIdx = 0;
+            LastMarkingIdx = 0;
             DivisionText(model.FormText, out string PretextAll, out string PostextAll, out int NumLength);
             string LengthText = "";
             // With IsEmpty set, the number is zero-padded to the template's digit width. A width
