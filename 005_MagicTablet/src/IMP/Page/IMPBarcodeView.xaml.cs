@@ -259,11 +259,23 @@ namespace MagicTablet.IMP.Page
                 await ReconnectDeviceAsync();
         }
 
+        /// <summary>
+        /// A page that was left (Home or the back key) has no parent: it lets go of the shared
+        /// device's events, so only the page now shown acts on them.
+        /// </summary>
+        protected override void OnParentSet()
+        {
+            base.OnParentSet();
+            if (Parent == null)
+            {
+                DeviceControl.ReadCallback -= DeviceControl_ReadCallback;
+                DeviceControl.DiscoveryFinished -= DeviceControl_DiscoveryFinished;
+                DeviceControl.DiscoveryStarted -= DeviceControl_DiscoveryStarted;
+            }
+        }
+
         private void DeviceControl_ReadCallback(string data)
         {
-            // A page that was left (Home or the back key) has no parent: the replies are for the
-            // page now shown.
-            if (Parent == null) return;
             // Device flow-control bytes 17 and 19 arrive alone on the read path and are dropped
             // before any message parsing.
             byte[] TestData = Encoding.UTF8.GetBytes(data);

@@ -209,11 +209,23 @@ namespace MagicTablet.IMP.Page
             }
         }
 
+        /// <summary>
+        /// A page that was left (Home or the back key) has no parent: it lets go of the shared
+        /// device's events, so only the page now shown acts on them.
+        /// </summary>
+        protected override void OnParentSet()
+        {
+            base.OnParentSet();
+            if (Parent == null)
+            {
+                DeviceControl.ReadCallback -= DeviceControl_ReadCallback;
+                DeviceControl.DiscoveryFinished -= DeviceControl_DiscoveryFinished;
+                DeviceControl.DiscoveryStarted -= DeviceControl_DiscoveryStarted;
+            }
+        }
+
         private void DeviceControl_ReadCallback(string data)
         {
-            // A page that was left (Home or the back key) has no parent: the replies are for the
-            // page now shown.
-            if (Parent == null) return;
             byte[] ByteResult = Encoding.UTF8.GetBytes(data);
             
             // Replies holding the bytes 0x11 or 0x13 are dropped whole, even if they also carry a

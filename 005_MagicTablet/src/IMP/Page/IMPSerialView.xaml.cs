@@ -416,11 +416,23 @@ namespace MagicTablet.IMP.Page
             }
         }
 
+        /// <summary>
+        /// A page that was left (Home or the back key) has no parent: it lets go of the shared
+        /// device's events, so only the page now shown acts on them.
+        /// </summary>
+        protected override void OnParentSet()
+        {
+            base.OnParentSet();
+            if (Parent == null)
+            {
+                DeviceControl.ReadCallback -= DeviceControl_ReadCallback;
+                DeviceControl.DiscoveryFinished -= DeviceControl_DiscoveryFinished;
+                DeviceControl.DiscoveryStarted -= DeviceControl_DiscoveryStarted;
+            }
+        }
+
         private void DeviceControl_ReadCallback(string data)
         {
-            // A page that was left (Home or the back key) has no parent: the replies are for the
-            // page now shown.
-            if (Parent == null) return;
             byte[] asciiBytes = Encoding.UTF8.GetBytes(data);
             // Bytes 17 and 19 are the ASCII XON/XOFF flow-control characters. Any reply that
             // contains one is dropped whole, so a progress report arriving in the same chunk is
