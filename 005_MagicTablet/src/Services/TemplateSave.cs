@@ -49,7 +49,7 @@ namespace MagicTablet.Services
                     {
                         // The draw rows under the template name were deleted once above; each
                         // element then adds its own.
-                        SaveTemplateData(item, UpdateData.TemplateName);
+                        await SaveTemplateData(item, UpdateData.TemplateName);
                         item.Paint(canvas);
                     }
                 }
@@ -77,11 +77,11 @@ namespace MagicTablet.Services
                     canvas.Clear();
                     foreach (var item in bitmapCollection)
                     {
-                        SaveTemplateData(item, templetName);
+                        await SaveTemplateData(item, templetName);
                         item.Paint(canvas);
                     }
                 }
-                SaveTemplateList(bitmap, type, templetName, view.CanvasSize.Width, view.CanvasSize.Height);
+                await SaveTemplateList(bitmap, type, templetName, view.CanvasSize.Width, view.CanvasSize.Height);
             }
             catch (Exception e)
             {
@@ -95,7 +95,7 @@ namespace MagicTablet.Services
             return count;
         }
 
-        private async void SaveTemplateList(SKBitmap bitmap, string type, string name, float canvasWidth, float canvasHeight)
+        private async System.Threading.Tasks.Task SaveTemplateList(SKBitmap bitmap, string type, string name, float canvasWidth, float canvasHeight)
         {
             using (var image = SKImage.FromBitmap(bitmap))
             {
@@ -141,7 +141,7 @@ namespace MagicTablet.Services
             }
         }
 
-        private async void SaveTemplateData(TouchManipulationBitmap item, string name)
+        private async System.Threading.Tasks.Task SaveTemplateData(TouchManipulationBitmap item, string name)
         {
             using (var image = SKImage.FromBitmap(item.Bitmap))
             {
