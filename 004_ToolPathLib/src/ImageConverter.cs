@@ -96,7 +96,7 @@ namespace ToolPathLib
 
         }   
         
-        public static void ImageMarkingSizeCal (SKBitmap bmp,out int LeftX,int LeftY,int DrawWidth,int DrawHeight)
+        public static void ImageMarkingSizeCal (SKBitmap bmp,out int LeftX,out int LeftY,out int DrawWidth,out int DrawHeight)
         {
             float max_y = 0.0f;
             float max_x = 0.0f;
